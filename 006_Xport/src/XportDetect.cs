@@ -8,6 +8,10 @@ namespace Xport
 {
     public  static class XportDetect
     {
+        // Address the query is broadcast to; XPORT_BROADCAST_ADDRESS points it elsewhere
+        // (127.255.255.255 keeps runs and tests on this machine).
+        public static IPAddress BroadcastAddress = IPAddress.Parse(Environment.GetEnvironmentVariable("XPORT_BROADCAST_ADDRESS") ?? "255.255.255.255");
+
         public static List<string> GetAddress(int timeOut)
         {
             List<string> IpList = new List<string>();
@@ -24,7 +28,7 @@ namespace Xport
             newsock.Bind(ipep);
 
             //RemoteEP used for broadcast
-            IPEndPoint RemoteEP = new IPEndPoint(IPAddress.Broadcast, 30718);
+            IPEndPoint RemoteEP = new IPEndPoint(BroadcastAddress, 30718);
             EndPoint sender = new IPEndPoint(IPAddress.Any, 0);
 
             newsock.SendTo(data, data.Length, SocketFlags.None, RemoteEP);

@@ -1,0 +1,17 @@
+namespace CustomControls
+{
+//Typ vyplne pozadia pre DataGridViewCustom a GradientPanelCustom
+public enum GradientMode
+    {
+    Horizontal,
+    Vertical,
+    BackwardDiagonal,
+    ForwardDiagonal,
+    Angle,
+    Centre,
+    Color,
+    //ine pisanie tych istych hodnot
+    Angel = Angle,
+    Center = Centre
+    }
+}

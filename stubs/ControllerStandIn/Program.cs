@@ -1,0 +1,32 @@
+// STAND-IN, not project code: starts the plain stand-in for the KDR04 controller and its
+// XPort module (see KDR04StandIn.cs). Options: --bind <address> (default 127.0.0.1),
+// --port <tcp port> (default 31001), --udp-port <port> (default 30718).
+using System;
+using System.Net;
+
+namespace ControllerStandIn
+{
+    static class Program
+    {
+        static int Main(string[] args)
+        {
+            IPAddress bind = IPAddress.Loopback;
+            int tcpPort = 31001, udpPort = 30718;
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                switch (args[i])
+                {
+                    case "--bind": bind = IPAddress.Parse(args[i + 1]); break;
+                    case "--port": tcpPort = int.Parse(args[i + 1]); break;
+                    case "--udp-port": udpPort = int.Parse(args[i + 1]); break;
+                    default: Console.Error.WriteLine("unknown option " + args[i]); return 2;
+                }
+            }
+            KDR04StandIn standIn = new KDR04StandIn(bind, tcpPort, udpPort);
+            standIn.Start();
+            Console.WriteLine("KDR04 stand-in: XPort discovery on UDP " + udpPort + ". Ctrl+C stops it.");
+            System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+            return 0;
+        }
+    }
+}
