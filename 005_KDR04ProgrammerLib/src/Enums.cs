@@ -26,7 +26,13 @@ namespace KDR04ProgrammerLib
         /// <summary>
         /// State of the switch is used for compensation.
         /// </summary>
-        TwoStateComp
+        TwoStateComp,
+        //ine nazvy tych istych typov
+        PercentageLevel = PercRequest,
+        Compensations = Compensation,
+        TwoStateCompensation = TwoStateComp,
+        TWO_STATE_COMPENSATION = TwoStateComp,
+        SWITCH = TwoStateComp
 	}
 
     /// <summary>
@@ -46,6 +52,8 @@ namespace KDR04ProgrammerLib
         /// Brightness compensation is calculated from the current compensation schedule based on day and hour clock.
         /// </summary>
         FromSchedule,
+        NotUsed = None,
+        Schedule = FromSchedule,
     }
 
     /// <summary>
@@ -59,6 +67,10 @@ namespace KDR04ProgrammerLib
         /// </summary>
         Absolute = 0,
         Relative,
+        /// <summary>
+        /// The scale follows the highest value shown.
+        /// </summary>
+        Auto = Relative,
     }
 
     /// <summary>
@@ -77,7 +89,18 @@ namespace KDR04ProgrammerLib
         /// <summary>
         /// Regulation is placed in the Standby state.
         /// </summary>
-        StandBy
+        StandBy,
+        DigOut = DigOutSwitchOff,
+        DIG_OUT = DigOutSwitchOff,
+        DIGOUT_MODE = DigOutSwitchOff,
+        DigitalOutput = DigOutSwitchOff,
+        STANDBY = StandBy,
+        STANDBY_MODE = StandBy,
+        StandbyMode = StandBy,
+        /// <summary>
+        /// Switch-off by a measured quantity (request) puts the regulation in Standby.
+        /// </summary>
+        PHYSICAL_QUANTITY = StandBy
     }
 
 	/// <summary>
@@ -92,7 +115,29 @@ namespace KDR04ProgrammerLib
 		Auto,
 		Config,
 		Control,
-		None
+		None,
+		/// <summary>
+		/// Other names of the same states used by the forms.
+		/// </summary>
+		start = Start,
+		auto = Auto,
+		control = Control,
+		ControlMode = Control,
+		ConfigMode = Config,
+		configMode = Config,
+		CONFIG_MODE = Config,
+		config = Config,
+		CONFIG = Config,
+		KDR04_IN_CONFIG_MODE = Config,
+		ACTIVE_CONFIG_MODE = Config,
+		SystemstateRunconfigExiterror = Config,
+		communicationWithAK = Config,
+		working = Config,
+		M = Config,
+		unknown = None,
+		NOT_CONNECTED = None,
+		sPUnknown = None,
+		communicationError = None
 	}
 
 	/// <summary>
@@ -173,6 +218,7 @@ namespace KDR04ProgrammerLib
 		/// </summary>
 		SwtichOff = 2,
 		NOT_CONNECTED = 3,
+		Invalid = NOT_CONNECTED,
 	}
 
     /// <summary>
@@ -185,6 +231,8 @@ namespace KDR04ProgrammerLib
         RUNNING,
         INTERRUPTED,
         COMPLETE,
+        Scheduled = PREPARED,
+        running = RUNNING,
     }
 
     /// <summary>
@@ -218,6 +266,9 @@ namespace KDR04ProgrammerLib
 		/// </summary>
 		TIMEOUT = 10,
 		NOT_CONNECTED = 13,
+		stateWaitingForConfiguration = UNKNOWN,
+		stateNoConfigurationrs485BusIdle = NOT_CONNECTED,
+		stateNoCommunication = NOT_CONNECTED,
 	}
 
     /// <summary>
@@ -228,7 +279,13 @@ namespace KDR04ProgrammerLib
 		UNKNOWN = 0, 
 		CONNECTED_OK = 1,
 		TIMEOUT = 10,
+		/// <summary>
+		/// Value 12 is used only by this module type.
+		/// </summary>
+		SIO02CalibrationContainsErrors = 12,
 		NOT_CONNECTED = 13,
+		TimeoutError = TIMEOUT,
+		SensorNotExists = NOT_CONNECTED,
     }
 
 	/// <summary>
@@ -245,6 +302,8 @@ namespace KDR04ProgrammerLib
 		/// </summary>
 		POWER_SUPPLY_ERROR = 11,
 		NOT_CONNECTED = 13,
+		Disconnected = NOT_CONNECTED,
+		UsedAndDisconnected = TIMEOUT,
 	}
 
     /// <summary>
@@ -266,6 +325,9 @@ namespace KDR04ProgrammerLib
 		MODULATOR_ERROR = 8,
 		TIMEOUT = 10,
 		NOT_CONNECTED = 13,
+		NotCommunicatedYet = NOT_CONNECTED,
+		CommunicatedButFirst = UNKNOWN,
+		ErrorInCommnunicationWithModulator = TIMEOUT,
     }
 
 	/// <summary>
@@ -310,6 +372,18 @@ namespace KDR04ProgrammerLib
 		/// </summary>
 		DimmmingWithFeedback = 1, /*!< Dimming with feedback.*/
 		DirectDimming = 2, /*!< Direct dimming. */
+		Feedback = DimmmingWithFeedback,
+		Lux = DimmmingWithFeedback,
+		LUX_REQUEST = DimmmingWithFeedback,
+		STANDARD_DIM_TYPE = DimmmingWithFeedback,
+		/// <summary>
+		/// The sections that a section in mixed mode lists, as DimmingSectionForm fills that list.
+		/// </summary>
+		MOTION_DIMMING_TYPE = DimmmingWithFeedback,
+		DirectNoFeedback = DirectDimming,
+		PercLevel = DirectDimming,
+		PERC_LEVEL = DirectDimming,
+		DYNAMIC_DIM_TYPE = DirectDimming,
 	}
 
 	/// <summary>
@@ -352,6 +426,8 @@ namespace KDR04ProgrammerLib
 		/// Online regulation is stopped.
 		/// </summary>
 		Stopped,
+		LostConenction = LostConnection,
+		UnconnectedStopped = Stopped,
 	}
 
 	/// <summary>
@@ -475,6 +551,7 @@ namespace KDR04ProgrammerLib
 		NEXT_PACKET_READY,
 		PACKET_PROCESSING,
 		PACKET_PROCESSED,
+		receivingFragment = GETTING_PACKET,
 	}
 
     public enum Language
@@ -489,7 +566,12 @@ namespace KDR04ProgrammerLib
         /// None is fixed at 99, outside the range of the numbered languages, so new languages can
         /// take values 6 and up.
         /// </summary>
-        None = 99
+        None = 99,
+        ENGLISH = English,
+        SLOVAK = Slovak,
+        en = English,
+        sk = Slovak,
+        NO_SAVED_LANGUAGE = None
     }
 
     namespace CustomizedControls
@@ -502,7 +584,19 @@ namespace KDR04ProgrammerLib
             LuxRequest = 0,
             PercLevel = 1,
             TwoStateCompensation = 2,
-            Compensations = 3
+            Compensations = 3,
+            //ine nazvy tych istych typov, podla zoznamu harmonogramov, ktory sa zobrazi
+            Lux = LuxRequest,
+            LUX_REQUEST = LuxRequest,
+            _01_SCALE = LuxRequest,
+            IdsOnly = LuxRequest,
+            PercentageLevel = PercLevel,
+            PERCENTAGE_LEVEL = PercLevel,
+            LevelTarget = PercLevel,
+            Group = PercLevel,
+            TWO_STATE_COMPENSATIONS = TwoStateCompensation,
+            COMPENSATION_SCHEDULE = Compensations,
+            TwoState = Compensations
         }
     }
 

@@ -1,4 +1,5 @@
 using System;
+using KDR04ProgrammerLib.UserControls;
 
 namespace KDR04ProgrammerLib
 {

@@ -10,11 +10,6 @@ using System.Linq;
 
 namespace KDR04ProgrammerLib
 {
-    public enum DisplayedPeriod
-    {
-        _24h, _12h, _6h, _1h
-    }
-
     /// <summary>
     /// Toto je graficka krivka zobrazujuca nameranu spotrebu
     /// </summary>

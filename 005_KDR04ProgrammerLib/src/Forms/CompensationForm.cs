@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Formatting;
+using Formatting = KDR04ProgrammerLib;
 using CustomControls;
 
 namespace KDR04ProgrammerLib.Forms

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KDR04ProgrammerLib.CustomControls.Colors;
 using KDR04ProgrammerLib.Properties;
 
 namespace KDR04ProgrammerLib.UserControls

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CustomControls;
-using KDR04ProgrammerLib.Localization;
 using KDR04ProgrammerLib;
 
 namespace KDR04ProgrammerLib.UserControls
