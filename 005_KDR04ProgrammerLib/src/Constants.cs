@@ -36,6 +36,9 @@ namespace KDR04ProgrammerLib
 
         public static string ApplicationName = "KDR04 Programmer";
         public static string ApplicationNameMonitoring="KDR04 Monitoring";
+        public static string ApplicationNameManDim = "KDR04 Manual Dimming";
+        // Manualna regulacia ako samostatna aplikacia (v tomto programe sa otvara z hlavneho okna)
+        public static bool isStandAloneApp = false;
         public static string SaveSettingsName = "KDR04Settings";
 
         public static string KDR04NAME = "KDR04";
