@@ -1,0 +1,272 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace KDR04ProgrammerLib
+{
+    /// <summary>
+    /// TabControl s vlastnym vykreslenim zaloziek (gradient, okraj) a s moznostou zmenit poradie
+    /// zaloziek tahanim ich hlaviciek mysou.
+    /// </summary>
+    public class DraggableTabControl : TabControl
+    {
+        [Browsable(true), Category("Appearance"), Description("Prva farba gradientu neoznacenej zalozky"), DefaultValue(typeof(Color), "ControlLight")]
+        public Color BackColorNotSelectedFirst
+        {
+            get
+            {
+                return this.backColorNotSelectedFirst;
+            }
+            set
+            {
+                this.backColorNotSelectedFirst = value;
+                Invalidate();
+            }
+        }
+
+        [Browsable(true), Category("Appearance"), Description("Druha farba gradientu neoznacenej zalozky"), DefaultValue(typeof(Color), "ControlLight")]
+        public Color BackColorNotSelectedSecond
+        {
+            get
+            {
+                return this.backColorNotSelectedSecond;
+            }
+            set
+            {
+                this.backColorNotSelectedSecond = value;
+                Invalidate();
+            }
+        }
+
+        [Browsable(true), Category("Appearance"), Description("Prva farba gradientu oznacenej zalozky"), DefaultValue(typeof(Color), "WhiteSmoke")]
+        public Color BackColorSelectedFirst
+        {
+            get
+            {
+                return this.backColorSelectedFirst;
+            }
+            set
+            {
+                this.backColorSelectedFirst = value;
+                Invalidate();
+            }
+        }
+
+        [Browsable(true), Category("Appearance"), Description("Druha farba gradientu oznacenej zalozky"), DefaultValue(typeof(Color), "WhiteSmoke")]
+        public Color BackColorSelectedSecond
+        {
+            get
+            {
+                return this.backColorSelectedSecond;
+            }
+            set
+            {
+                this.backColorSelectedSecond = value;
+                Invalidate();
+            }
+        }
+
+        [Browsable(true), Category("Appearance"), Description("Farba okraja zaloziek a stranok"), DefaultValue(typeof(Color), "DimGray")]
+        public Color BorderColor
+        {
+            get
+            {
+                return this.borderColor;
+            }
+            set
+            {
+                this.borderColor = value;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// Ziadny volajuci zatial neoznacuje zalozku s chybou, preto sa farba len uchovava a nadpisy
+        /// sa kreslia farbou ForeColor.
+        /// </summary>
+        [Browsable(true), Category("Appearance"), Description("Farba nadpisu zalozky, na ktorej je chyba"), DefaultValue(typeof(Color), "Red")]
+        public Color TabPageTitleTextColorForError
+        {
+            get
+            {
+                return this.tabPageTitleTextColorForError;
+            }
+            set
+            {
+                this.tabPageTitleTextColorForError = value;
+                Invalidate();
+            }
+        }
+
+        [Browsable(true), Category("Appearance"), Description("Oznacuje ci sa gradient zalozky kresli obratene (od druhej farby k prvej)"), DefaultValue(false)]
+        public bool UseReverseBlend
+        {
+            get
+            {
+                return this.useReverseBlend;
+            }
+            set
+            {
+                this.useReverseBlend = value;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// TabControl farbu pozadia ignoruje (vracia vzdy SystemColors.Control), tu sa pouziva na
+        /// pozadie ovladaca okolo zaloziek; Transparent necha presvitat rodica.
+        /// </summary>
+        [Browsable(true), Category("Appearance"), Description("Farba pozadia ovladaca okolo zaloziek"), DefaultValue(typeof(Color), "Control")]
+        public override Color BackColor
+        {
+            get
+            {
+                return this.backColor;
+            }
+            set
+            {
+                this.backColor = value;
+                Invalidate();
+            }
+        }
+
+        Color backColor = SystemColors.Control;
+        Color backColorNotSelectedFirst = SystemColors.ControlLight;
+        Color backColorNotSelectedSecond = SystemColors.ControlLight;
+        Color backColorSelectedFirst = Color.WhiteSmoke;
+        Color backColorSelectedSecond = Color.WhiteSmoke;
+        Color borderColor = Color.DimGray;
+        Color tabPageTitleTextColorForError = Color.Red;
+        bool useReverseBlend = false;
+
+        /// <summary>
+        /// Obrateny Blend: na zaciatku plna druha farba, na konci plna prva farba.
+        /// </summary>
+        Blend reverseBlend = new Blend(2);
+
+        /// <summary>
+        /// Zalozka chytena mysou (null ak sa netaha).
+        /// </summary>
+        TabPage draggedTabPage = null;
+
+        public DraggableTabControl() : base()
+        {
+            //Aktivacia double bufferingu pre odstranenie "blikania" pri prekresleni ovladacu
+            SetStyle(ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.AllPaintingInWmPaint, true);
+            SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+
+            this.reverseBlend.Positions[0] = 0.0f;
+            this.reverseBlend.Positions[1] = 1.0f;
+            this.reverseBlend.Factors[0] = 1.0f;
+            this.reverseBlend.Factors[1] = 0.0f;
+        }
+
+        /// <summary>
+        /// Vrati zalozku, ktorej hlavicka obsahuje bod, alebo null.
+        /// </summary>
+        private TabPage getTabPageAt(Point point)
+        {
+            for (int i = 0; i < this.TabPages.Count; i++)
+            {
+                if (GetTabRect(i).Contains(point))
+                {
+                    return this.TabPages[i];
+                }
+            }
+            return null;
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (e.Button == MouseButtons.Left)
+            {
+                this.draggedTabPage = getTabPageAt(e.Location);
+            }
+        }
+
+        /// <summary>
+        /// Pocas tahania sa chytena zalozka presunie na miesto zalozky pod mysou a ostane oznacena.
+        /// </summary>
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (e.Button != MouseButtons.Left || this.draggedTabPage == null)
+            {
+                return;
+            }
+            TabPage targetTabPage = getTabPageAt(e.Location);
+            if (targetTabPage != null && targetTabPage != this.draggedTabPage)
+            {
+                int targetIndex = this.TabPages.IndexOf(targetTabPage);
+                SuspendLayout();
+                this.TabPages.Remove(this.draggedTabPage);
+                this.TabPages.Insert(targetIndex, this.draggedTabPage);
+                this.SelectedTab = this.draggedTabPage;
+                ResumeLayout();
+                Invalidate();
+            }
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            this.draggedTabPage = null;
+        }
+
+        /// <summary>
+        /// Kresli pozadie (BackColor), okraj oblasti stranok a hlavicky zaloziek s gradientom
+        /// (oznacena zalozka BackColorSelected*, ostatne BackColorNotSelected*). Nadpis je vzdy
+        /// vodorovny a vycentrovany, aj pri zalozkach vlavo alebo vpravo.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Graphics graphics = e.Graphics;
+
+            //Pozadie celeho ovladaca (BackColor, pri priesvitnej farbe pozadie rodica)
+            base.OnPaintBackground(e);
+
+            using (Pen borderPen = new Pen(this.borderColor))
+            {
+                //Okraj oblasti stranok
+                Rectangle pageRectangle = this.DisplayRectangle;
+                pageRectangle.Inflate(1, 1);
+                graphics.DrawRectangle(borderPen, pageRectangle);
+
+                //Hlavicky zaloziek
+                for (int i = 0; i < this.TabPages.Count; i++)
+                {
+                    Rectangle tabRectangle = GetTabRect(i);
+                    if (tabRectangle.Width <= 0 || tabRectangle.Height <= 0)
+                    {
+                        continue;
+                    }
+                    bool isSelected = (i == this.SelectedIndex);
+                    Color firstColor = isSelected ? this.backColorSelectedFirst : this.backColorNotSelectedFirst;
+                    Color secondColor = isSelected ? this.backColorSelectedSecond : this.backColorNotSelectedSecond;
+
+                    //Gradient ide v smere sirky hlavicky, teda kolmo na rad zaloziek
+                    LinearGradientMode mode = (this.Alignment == TabAlignment.Left || this.Alignment == TabAlignment.Right)
+                        ? LinearGradientMode.Horizontal : LinearGradientMode.Vertical;
+                    using (LinearGradientBrush gradBrush = new LinearGradientBrush(tabRectangle, firstColor, secondColor, mode))
+                    {
+                        if (this.useReverseBlend)
+                        {
+                            gradBrush.Blend = this.reverseBlend;
+                        }
+                        graphics.FillRectangle(gradBrush, tabRectangle);
+                    }
+                    graphics.DrawRectangle(borderPen, tabRectangle);
+
+                    //Nadpis zalozky
+                    TextRenderer.DrawText(graphics, this.TabPages[i].Text, this.Font, tabRectangle, this.ForeColor,
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                }
+            }
+        }
+    }
+}
