@@ -381,7 +381,7 @@ namespace KDR04Monitoring.Forms
             //potrebujem ich na odchytavanie zmien toolTipov zo Settings.cs
             allMoveableUserControls = new List<KDR04ProgrammerLib.UserControls.MoveableUserControl>();
 
-            listOfMUC = new List<KDR04ProgrammerLib.UserControls.MUCData>();
+            listOfMUC = new List<KDR04ProgrammerLib.MUCData>();
         }
 
         /// <summary>
@@ -425,7 +425,7 @@ namespace KDR04Monitoring.Forms
             }
 
             int countOfMUCinListOfMUCData = 0;
-            foreach (KDR04ProgrammerLib.UserControls.MUCData mucData in listOfMUC)
+            foreach (KDR04ProgrammerLib.MUCData mucData in listOfMUC)
             {
                 if (mucData.Index >= 0)
                     countOfMUCinListOfMUCData++;
@@ -580,7 +580,7 @@ namespace KDR04Monitoring.Forms
                     return koef;
             });
 
-            foreach (KDR04ProgrammerLib.UserControls.MUCData mucData in listOfMUC)
+            foreach (KDR04ProgrammerLib.MUCData mucData in listOfMUC)
             {
                 mucData.Index = -1;
             }
