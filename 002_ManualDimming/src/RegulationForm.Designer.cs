@@ -1,3 +1,5 @@
+using KDR04ProgrammerLib;
+
 namespace ManualDimming
 {
     partial class RegulationForm

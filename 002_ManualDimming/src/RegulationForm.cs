@@ -10,6 +10,7 @@ using System.Threading;
 
 using Xport;
 using KDR04ProgrammerLib;
+using KDR04ProgrammerLib.Forms;
 
 using System.Drawing;
 using System.Diagnostics;
@@ -281,7 +282,7 @@ namespace ManualDimming
                     // it.
                     regAreaId = (ushort)regAreasComboBoxCustom.SelectedItem;
 
-                    ProgressForm progressForm = new ProgressForm();
+                    ProgressForm progressForm = new ProgressForm(language);
                     progressForm.DefaultStatusText = "Odosielanie regulačnej úrovne";
                     if (broadcastRadioButton.Checked)
                     {
@@ -494,7 +495,7 @@ namespace ManualDimming
                         Constants.readTimeout2s, Constants.writeTimeout3s);
 
                     // Odoslanie príkazu pre aktiváciu manuálneho režimu
-                    ProgressForm progressForm = new ProgressForm();
+                    ProgressForm progressForm = new ProgressForm(language);
                     progressForm.DefaultStatusText = "Aktivácia manuálneho režimu";
                     progressForm.DoWork += activateControlMode;
                     progressForm.ShowDialog();
@@ -645,7 +646,7 @@ namespace ManualDimming
                         Constants.readTimeout2s, Constants.writeTimeout3s);
 
                     // Odoslanie príkazu pre deaktiváciu manuálneho režimu
-                    ProgressForm progressForm = new ProgressForm();
+                    ProgressForm progressForm = new ProgressForm(language);
                     progressForm.DefaultStatusText = "Deaktivácia manuálneho režimu";
                     progressForm.DoWork += deactivateConfigMode;
                     progressForm.ShowDialog();
@@ -1022,7 +1023,7 @@ namespace ManualDimming
                 {
                     // Detekcia zmeny stavu produktu
                     SSSPcomFunctions.StateKDR04 lastState = kdr04State;
-                    kdr04State = SSSPcomFunctions.getKDR04State(sssp);
+                    kdr04State = (SSSPcomFunctions.StateKDR04)SSSPcomFunctions.getKDR04State(sssp);
 
                     if (loadDimAreas)
                     {

@@ -19,39 +19,7 @@ namespace KDR04Programmer
     public partial class MainForm : Form
     {
 
-        private SSSP sssp;
         private Language language = Language.ENGLISH;
-
-        public Language Language { get; set; }
-
-        private ComboBox groupsOfPantersComboBox; 
-        private ButtonWithIcon showGroupOfPantersButtonCustom;
-        private ButtonWithIcon addGroupOfPantersButtonCustom;        
-
-        private ComboBox groupsOfSensorsSIO02ComboBox;
-        private ButtonWithIcon showGroupOfSensorsSIO02ButtonCustom;
-        private ButtonWithIcon addGroupOfSensorsButtonCustom;
-
-        private ButtonWithIcon removeMPS04FormButtonCustom;
-        private ButtonWithIcon showMPS04FormButtonCustom;
-        private ButtonWithIcon addMPS04FormButtonCustom;
-
-        private ComboBox regAreasComboBoxCustom;
-
-        private ButtonWithIcon removeGroupOfPantersButtonCustom;
-        private ButtonWithIcon removeGroupOfSensorsSIO02ButtonCustom;
-
-        private Settings settings ;
-
-        private TcpClient tcpClient = null;
-        private int removingId = 0;
-
-        private bool isSendingActivationOfConfigMode;
-        
-        private StateKDR04 kdr04State ;
-
-        private bool loadingDevicesOnlyForMonitoring = false;
-        byte isConnectedToServer = 0x00;
 
         /// <summary>
         /// Worker for a ProgressForm: failures are not thrown but stored in e.Result, and the

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Windows.Forms;
 using KDR04ProgrammerLib;
-using KDR04ProgrammerLib.Enums;
 using KDR04ProgrammerLib.CustomizedControls;
-using KDR04UDPCommunication;
 using System.Net.Sockets;
 using System.Drawing;
 

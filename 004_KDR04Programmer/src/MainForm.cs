@@ -87,12 +87,10 @@ namespace KDR04Programmer
 		private Panel ipAddressPanel;
 		private IContainer components = null;
 
-		private Language _Language = Constants.defaultLanguage;
-
 		public Language Language
 		{
-			get { return _Language; }
-			set { _Language = value; }
+			get { return language; }
+			set { language = value; }
 		}
 
 		private Settings settings = new Settings();

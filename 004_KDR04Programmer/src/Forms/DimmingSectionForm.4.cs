@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using KDR04ProgrammerLib;
-using KDR04ProgrammerLib.ExceptionManager;
 using KDR04ProgrammerLib.CustomizedControls;
 using KDR04ProgrammerLib.Forms;
-using Controls;
 
 namespace KDR04Programmer.Forms
 {

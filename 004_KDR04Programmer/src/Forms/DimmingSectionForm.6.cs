@@ -1,4 +1,3 @@
-using KDR04Programmer.UserControls;
 using KDR04ProgrammerLib;
 using System;
 using System.Collections.Generic;

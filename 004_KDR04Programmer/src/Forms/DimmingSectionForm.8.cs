@@ -6,12 +6,7 @@ using System.Windows.Forms;
 using KDR04ProgrammerLib;
 using KDR04ProgrammerLib.CustomizedControls;
 using PresentationControls;
-using KDR04Programmer.Controls;
-using CynoLix.Database.Models.KDR04;
-using CynoLix.Xmlns.Schemas.Usriocfg;
-using KDR04ProgrammerLib.SettingsDataBinding;
 using KDR04ProgrammerLib.Forms;
-using CustomControls.DataGridViewColumns;
 
 namespace KDR04Programmer.Forms
 {

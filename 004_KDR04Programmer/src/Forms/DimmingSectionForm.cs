@@ -1,16 +1,11 @@
 using System.Windows.Forms;
 
 using KDR04ProgrammerLib;
-using KDR04ProgrammerLib.Lamp;
-using KDR04ProgrammerLib.Lamp.ExternalDeclarations.Structures;
 
 using Xport;
-using KDR04Programmer.ControlContainers;
-using KDR04Programmer.Comands;
 
 namespace KDR04Programmer.Forms
 {
-  using PartOfTheMenuInDialogForm = ProgrammerControl.PartOfTheMenuInDialogForm;
   public partial class DimmingSectionForm : System.Windows.Forms.Form
   {
     /// <summary>
@@ -59,7 +54,15 @@ namespace KDR04Programmer.Forms
     /// Language is the only one of these four values with a public setter, so callers can swap it
     /// after the form is built.
     /// </summary>
-    private Language language;
+    /// <summary>
+    /// Column positions of groupsMotionDetectionDataGridView (in the designer's order).
+    /// </summary>
+    enum DGVGroupsLuxReqColumnsEnum { Address = 0, Name, DayLuxLevel, NightLuxLevel, DigInForManualSetLevel, ShowConfigurationForm, DeleteTheGroup }
+    /// <summary>
+    /// Column positions of groupsDirectDimmingDataGridView (in the designer's order).
+    /// </summary>
+    enum DGVGroupsMotionDetectionColumnEnum { Address = 0, ShowConfigurationForm = 5, DeleteTheGroup = 6 }
+
     public Language Language
     {
       get

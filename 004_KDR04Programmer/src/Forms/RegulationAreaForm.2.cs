@@ -8,7 +8,6 @@ using KDR04ProgrammerLib;
 using KDR04ProgrammerLib.Forms;
 using KDR04ProgrammerLib.CustomizedControls;
 using System.Net.Sockets;
-using XportLib;
 
 namespace KDR04Programmer.Forms
 {

@@ -5,8 +5,6 @@ namespace KDR04Programmer.Forms
   using System.Linq;
   using System.Windows.Forms;
   using System.Drawing;
-  using KDR04Programmer.CustomControls;
-  using KDR04Programmer.Forms.DimmingSectionsForms;
   
   public partial class RegulationAreaForm : Form
   {
