@@ -47,7 +47,7 @@ namespace KDR04ProgrammerLib
                 {
                     int x = LeftX + hour * 30;
                     g.DrawLine(gridPen, x, TopY, x, BottomY);
-                    if (hour % 2 == 0)
+                    if (hour % 2 == 0 && !isDigInTwoStateCompensation)
                         g.DrawString(hour.ToString(), Font, Brushes.Black, x, BottomY + 4, format);
                 }
             }
@@ -76,8 +76,8 @@ namespace KDR04ProgrammerLib
                 }
                 if (isDigInTwoStateCompensation && intervalLines.Count == 2)
                 {
-                    g.DrawString(Translations.getTextForActiveDINHeaderText(language), Font, Brushes.Black, LeftX + GRAPH_WIDTH / 4, BottomY + 20, format);
-                    g.DrawString(Translations.getTextForInactiveDINHeaderText(language), Font, Brushes.Black, LeftX + GRAPH_WIDTH * 3 / 4, BottomY + 20, format);
+                    g.DrawString(Translations.getTextForActiveDINHeaderText(language), Font, Brushes.Black, LeftX + GRAPH_WIDTH / 4, BottomY + 4, format);
+                    g.DrawString(Translations.getTextForInactiveDINHeaderText(language), Font, Brushes.Black, LeftX + GRAPH_WIDTH * 3 / 4, BottomY + 4, format);
                     using (Font boldFont = new Font(Font, FontStyle.Bold))
                         g.DrawString(dinName, boldFont, Brushes.Black, LeftX + GRAPH_WIDTH / 2, TopY - 30, format);
                 }
@@ -171,7 +171,7 @@ namespace KDR04ProgrammerLib
                 drawIntervals(g, scaleX, scaleY, margin, margin, active1, active2);
                 g.DrawRectangle(Pens.Gray, margin, margin, GRAPH_WIDTH * scaleX, GRAPH_HEIGHT * scaleY);
 
-                if (isMonitoring)
+                if (isMonitoring && scheduleData != null && scheduleData.Mode == ScheduleType.PercRequest)
                 {
                     using (Pen limitPen = new Pen(Color.DimGray))
                     {
@@ -181,11 +181,11 @@ namespace KDR04ProgrammerLib
                         if (maximalIntensity < yTopValue)
                             g.DrawLine(limitPen, margin, margin + (valueToY(maximalIntensity) - TopY) * scaleY, width - margin, margin + (valueToY(maximalIntensity) - TopY) * scaleY);
                     }
-                    if (!(isTwoState && isDigInTwoStateCompensation))
-                    {
-                        using (Pen timePen = new Pen(Color.Red, 2))
-                            g.DrawLine(timePen, margin + (timeX - LeftX) * scaleX, margin, margin + (timeX - LeftX) * scaleX, height - margin);
-                    }
+                }
+                if (isMonitoring && !(isTwoState && isDigInTwoStateCompensation))
+                {
+                    using (Pen timePen = new Pen(Color.Red, 2))
+                        g.DrawLine(timePen, margin + (timeX - LeftX) * scaleX, margin, margin + (timeX - LeftX) * scaleX, height - margin);
                 }
             }
             return bmp;

@@ -240,7 +240,7 @@ namespace KDR04ProgrammerLib
                 this.dayCheckBoxes[i] = new System.Windows.Forms.CheckBox();
                 this.dayCheckBoxes[i].AutoSize = true;
                 this.dayCheckBoxes[i].BackColor = System.Drawing.Color.Transparent;
-                this.dayCheckBoxes[i].Location = new System.Drawing.Point(110 + i * 88, 410);
+                this.dayCheckBoxes[i].Location = new System.Drawing.Point(110 + i * 92, 410);
                 this.dayCheckBoxes[i].Name = "dayCheckBox" + (i + 1).ToString();
                 this.dayCheckBoxes[i].CheckedChanged += new System.EventHandler(this.dayCheckBox_CheckedChanged);
                 this.Controls.Add(this.dayCheckBoxes[i]);
@@ -250,7 +250,7 @@ namespace KDR04ProgrammerLib
             // 
             this.allDaysCheckBox.AutoSize = true;
             this.allDaysCheckBox.BackColor = System.Drawing.Color.Transparent;
-            this.allDaysCheckBox.Location = new System.Drawing.Point(726, 410);
+            this.allDaysCheckBox.Location = new System.Drawing.Point(754, 410);
             this.allDaysCheckBox.Name = "allDaysCheckBox";
             this.allDaysCheckBox.CheckedChanged += new System.EventHandler(this.allDaysCheckBox_CheckedChanged);
             // 

@@ -109,7 +109,8 @@ namespace KDR04ProgrammerLib
         public int TopY { get { return GRAPH_TOP_Y; } }
         public int BottomY { get { return GRAPH_TOP_Y + GRAPH_HEIGHT; } }
         /// <summary>
-        /// Minimum a maximum skupiny, v nahlade monitoringu su nakreslene ako ciarkovane ciary.
+        /// Minimum a maximum skupiny; the monitoring preview of a percentage level schedule draws
+        /// them as dashed lines.
         /// </summary>
         public int MinimumIntensity
         {
