@@ -142,7 +142,7 @@ namespace KDR04ProgrammerLib
                     // get the type all over again...
                     typeToDeserialize = Type.GetType(String.Format("{0}, {1}", typeName, assemblyName));
                 }
-                else if (typeName.Contains("KDR04Programmer")) {
+                else if (typeName.Contains("KDR04Programmer") && !typeName.Contains("KDR04ProgrammerLib")) {
                     typeName = typeName.Replace("KDR04Programmer", "KDR04ProgrammerLib");
 
                     // get the type all over again...
