@@ -6,99 +6,11 @@ using System.Windows.Forms;
 namespace KDR04ProgrammerLib
 {
     /// <summary>
-    /// TabControl s vlastnym vykreslenim zaloziek (gradient, okraj) a s moznostou zmenit poradie
-    /// zaloziek tahanim ich hlaviciek mysou.
+    /// TabControlCustom s vlastnym vykreslenim zaloziek (gradient, okraj, aj zalozky vlavo a
+    /// vpravo) a s moznostou zmenit poradie zaloziek tahanim ich hlaviciek mysou.
     /// </summary>
-    public class DraggableTabControl : TabControl
+    public class DraggableTabControl : CustomControls.TabControlCustom
     {
-        [Browsable(true), Category("Appearance"), Description("Prva farba gradientu neoznacenej zalozky"), DefaultValue(typeof(Color), "ControlLight")]
-        public Color BackColorNotSelectedFirst
-        {
-            get
-            {
-                return this.backColorNotSelectedFirst;
-            }
-            set
-            {
-                this.backColorNotSelectedFirst = value;
-                Invalidate();
-            }
-        }
-
-        [Browsable(true), Category("Appearance"), Description("Druha farba gradientu neoznacenej zalozky"), DefaultValue(typeof(Color), "ControlLight")]
-        public Color BackColorNotSelectedSecond
-        {
-            get
-            {
-                return this.backColorNotSelectedSecond;
-            }
-            set
-            {
-                this.backColorNotSelectedSecond = value;
-                Invalidate();
-            }
-        }
-
-        [Browsable(true), Category("Appearance"), Description("Prva farba gradientu oznacenej zalozky"), DefaultValue(typeof(Color), "WhiteSmoke")]
-        public Color BackColorSelectedFirst
-        {
-            get
-            {
-                return this.backColorSelectedFirst;
-            }
-            set
-            {
-                this.backColorSelectedFirst = value;
-                Invalidate();
-            }
-        }
-
-        [Browsable(true), Category("Appearance"), Description("Druha farba gradientu oznacenej zalozky"), DefaultValue(typeof(Color), "WhiteSmoke")]
-        public Color BackColorSelectedSecond
-        {
-            get
-            {
-                return this.backColorSelectedSecond;
-            }
-            set
-            {
-                this.backColorSelectedSecond = value;
-                Invalidate();
-            }
-        }
-
-        [Browsable(true), Category("Appearance"), Description("Farba okraja zaloziek a stranok"), DefaultValue(typeof(Color), "DimGray")]
-        public Color BorderColor
-        {
-            get
-            {
-                return this.borderColor;
-            }
-            set
-            {
-                this.borderColor = value;
-                Invalidate();
-            }
-        }
-
-        /// <summary>
-        /// Ziadny volajuci zatial neoznacuje zalozku s chybou, preto sa farba len uchovava a nadpisy
-        /// sa kreslia farbou ForeColor.
-        /// </summary>
-        [Browsable(true), Category("Appearance"), Description("Farba nadpisu zalozky, na ktorej je chyba"), DefaultValue(typeof(Color), "Red")]
-        public Color TabPageTitleTextColorForError
-        {
-            get
-            {
-                return this.tabPageTitleTextColorForError;
-            }
-            set
-            {
-                this.tabPageTitleTextColorForError = value;
-                Invalidate();
-            }
-        }
-
         [Browsable(true), Category("Appearance"), Description("Oznacuje ci sa gradient zalozky kresli obratene (od druhej farby k prvej)"), DefaultValue(false)]
         public bool UseReverseBlend
         {
@@ -132,12 +44,6 @@ namespace KDR04ProgrammerLib
         }
 
         Color backColor = SystemColors.Control;
-        Color backColorNotSelectedFirst = SystemColors.ControlLight;
-        Color backColorNotSelectedSecond = SystemColors.ControlLight;
-        Color backColorSelectedFirst = Color.WhiteSmoke;
-        Color backColorSelectedSecond = Color.WhiteSmoke;
-        Color borderColor = Color.DimGray;
-        Color tabPageTitleTextColorForError = Color.Red;
         bool useReverseBlend = false;
 
         /// <summary>
@@ -230,7 +136,7 @@ namespace KDR04ProgrammerLib
             //Pozadie celeho ovladaca (BackColor, pri priesvitnej farbe pozadie rodica)
             base.OnPaintBackground(e);
 
-            using (Pen borderPen = new Pen(this.borderColor))
+            using (Pen borderPen = new Pen(this.BorderColor))
             {
                 //Okraj oblasti stranok
                 Rectangle pageRectangle = this.DisplayRectangle;
@@ -246,8 +152,8 @@ namespace KDR04ProgrammerLib
                         continue;
                     }
                     bool isSelected = (i == this.SelectedIndex);
-                    Color firstColor = isSelected ? this.backColorSelectedFirst : this.backColorNotSelectedFirst;
-                    Color secondColor = isSelected ? this.backColorSelectedSecond : this.backColorNotSelectedSecond;
+                    Color firstColor = isSelected ? this.BackColorSelectedFirst : this.BackColorNotSelectedFirst;
+                    Color secondColor = isSelected ? this.BackColorSelectedSecond : this.BackColorNotSelectedSecond;
 
                     //Gradient ide v smere sirky hlavicky, teda kolmo na rad zaloziek
                     LinearGradientMode mode = (this.Alignment == TabAlignment.Left || this.Alignment == TabAlignment.Right)
