@@ -31,6 +31,23 @@ namespace KDR04Monitoring.Forms
             actualizeData();
         }
 
+        /// <summary>
+        /// Setting the language re-labels the window and builds the rows again.
+        /// </summary>
+        public Language Language
+        {
+            get { return language; }
+            set
+            {
+                language = value;
+                applyLanguage();
+                this.advancedDataGridView.Rows.Clear();
+                valuesOfRows.Clear();
+                generateRows();
+                actualizeData();
+            }
+        }
+
         private void applyLanguage()
         {
             this.Text = Translations.getTextForAdvancedMonitoringFormTitleText(language);

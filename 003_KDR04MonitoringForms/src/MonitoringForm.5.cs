@@ -328,6 +328,10 @@ namespace KDR04Monitoring.Forms
             }
             if (mdi8Monitoring != null)
                 mdi8Monitoring.Language = language;
+            if (advancedMonitoring != null)
+                advancedMonitoring.Language = language;
+            if (showKDR04HardwareUsing != null)
+                showKDR04HardwareUsing.Language = language;
         }
     }
 }

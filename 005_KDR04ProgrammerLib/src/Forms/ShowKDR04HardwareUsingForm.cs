@@ -5,8 +5,8 @@ namespace KDR04ProgrammerLib.Forms
 {
     /// <summary>
     /// Pouzitie vstupov a vystupov KDR04: pre kazdy pridaleny digitalny vstup (aj vstupy MDI8),
-    /// analogovy vstup (aj vstupy MPS4 a serverove vstupy) a analogovy vystup (vystupy MPS4 a
-    /// serverove vystupy) text z Settings.getUsingOf...
+    /// analogovy vstup (aj vstupy MPS4, skupiny snimacov a serverove vstupy) a analogovy vystup
+    /// (vystupy MPS4 a serverove vystupy) text z Settings.getUsingOf...
     /// </summary>
     public partial class ShowKDR04HardwareUsingForm : Form
     {
@@ -25,6 +25,20 @@ namespace KDR04ProgrammerLib.Forms
             this.isMonitoring = isMonitoring;
             applyLanguage();
             showUsingOfInputsAndOutputs();
+        }
+
+        /// <summary>
+        /// Setting the language re-labels the window and rebuilds the usage texts.
+        /// </summary>
+        public Language Language
+        {
+            get { return language; }
+            set
+            {
+                language = value;
+                applyLanguage();
+                showUsingOfInputsAndOutputs();
+            }
         }
 
         private void applyLanguage()
@@ -73,6 +87,11 @@ namespace KDR04ProgrammerLib.Forms
                     if (mps4.InputRRI[i] > 0)
                         text += settings.getUsingOfAnalogInputs(mps4.InputRRI[i], mps4.getNameForInput(i, language));
                 }
+            }
+            foreach (GroupOfSensorsSIO02 groupOfSensors in settings.GroupsOfSensorsSIO02)
+            {
+                if (groupOfSensors.RRI > 0)
+                    text += settings.getUsingOfAnalogInputs(groupOfSensors.RRI, Translations.getTextForSIO02SensorsGroup(language) + " " + groupOfSensors.Id.ToString());
             }
             foreach (ServerValueInput serverInput in settings.ServerValInputs)
             {
