@@ -35,12 +35,6 @@ namespace KDR04Monitoring.Forms
             logInButton.Text = Translations.getTextForLogInButton(language);
         }
 
-        public Language Language
-        {
-            get { return language; }
-            set { language = value; }
-        }
-
         /// <summary>
         /// Without a stored username and password the access is free, as for an entry of the list
         /// without them in KDR04ForMonitoringForm, so the dialog closes with OK at once.

@@ -34,12 +34,6 @@ namespace KDR04Monitoring.Forms
             closeButton.Text = Translations.getTextForCloseButtonText(language);
         }
 
-        public Language Language
-        {
-            get { return language; }
-            set { language = value; }
-        }
-
         /// <summary>
         /// One row for each entry, in the order of the list, so a row index is an index into
         /// ListOfKDR04.

@@ -74,8 +74,6 @@ namespace KDR04ProgrammerLib.Forms
             set { mps4Units = value; }
         }
 
-        public Language Language { get { return language; } set { language = value; } }
-
         /// <summary>
         /// metoda ktora ulozi jednotky a zavrie formular
         /// </summary>
