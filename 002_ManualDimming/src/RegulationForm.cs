@@ -1023,7 +1023,7 @@ namespace ManualDimming
                 {
                     // Detekcia zmeny stavu produktu
                     SSSPcomFunctions.StateKDR04 lastState = kdr04State;
-                    kdr04State = (SSSPcomFunctions.StateKDR04)SSSPcomFunctions.getKDR04State(sssp);
+                    kdr04State = SSSPcomFunctions.getKDR04State(sssp);
 
                     if (loadDimAreas)
                     {
