@@ -133,6 +133,13 @@ namespace IPAddressControlLib
             layoutFields();
         }
 
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            // Again after the form's automatic scaling, which scales the fields themselves too.
+            layoutFields();
+        }
+
         protected override void OnBackColorChanged(EventArgs e)
         {
             base.OnBackColorChanged(e);
