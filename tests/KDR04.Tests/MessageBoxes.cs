@@ -14,6 +14,8 @@ namespace KDR04.Tests
     {
         readonly Timer timer = new Timer { Interval = 100 };
         public readonly List<string> Texts = new List<string>();
+        /// <summary>The button pressed on every box (None: the box is closed, which answers Cancel).</summary>
+        public DialogResult Answer = DialogResult.None;
 
         public MessageBoxes()
         {
@@ -24,7 +26,8 @@ namespace KDR04.Tests
                     // Mono keeps the message in this field; the caption is the fallback.
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     Texts.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                    form.Close();
+                    if (Answer != DialogResult.None) form.DialogResult = Answer;
+                    else form.Close();
                 }
             };
             timer.Start();

@@ -449,7 +449,7 @@ namespace KDR04.Tests
         /// <summary>
         /// The sequence of 004's MainForm.sendAllSettings.
         /// </summary>
-        static void sendAllSettings(SSSP sssp, Settings settings)
+        internal static void sendAllSettings(SSSP sssp, Settings settings)
         {
             SSSPcomFunctions.setAllInputsAndOutputsAndRRIAndDigIOI(sssp, settings);
             SSSPcomFunctions.setKMLConfigSettings(sssp, settings.KDR04);
@@ -606,7 +606,7 @@ namespace KDR04.Tests
             return sch;
         }
 
-        static Settings filledSettings()
+        internal static Settings filledSettings()
         {
             Settings s = new Settings();
             setKDR04(s.KDR04);
@@ -827,7 +827,7 @@ namespace KDR04.Tests
         /// <summary>
         /// Every serialized field as "path = value", in order, so that a difference names its field.
         /// </summary>
-        static List<string> fields(object o)
+        internal static List<string> fields(object o)
         {
             if (o is Settings) clearLiveValues((Settings)o);
             List<string> lines = new List<string>();
