@@ -196,8 +196,9 @@ namespace IPAddressControlLib
             int index = (int)field.Tag;
             if (e.KeyChar == '.' || e.KeyChar == ' ')
             {
-                // A dot ends the field.
-                if (index < fields.Length - 1 && field.TextLength > 0) focusField(index + 1, false);
+                // A dot ends the field; right after a full field moved on by itself (all selected), it is
+                // that field's dot and is swallowed.
+                if (index < fields.Length - 1 && field.TextLength > 0 && field.SelectionLength < field.TextLength) focusField(index + 1, false);
                 e.Handled = true;
             }
             else if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
