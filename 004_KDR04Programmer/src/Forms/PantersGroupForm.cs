@@ -410,7 +410,7 @@ namespace KDR04Programmer.Forms {
                                 progressForm.DefaultStatusText = Translations.getTextForModulatorsGroupErasingProgressText(language);
                                 progressForm.DoWork += new ProgressForm.DoWorkEventHandler(removeGroupOfPantersIIIUnits);
                                 progressForm.ShowDialog();
-                            }else {
+                            }else if (progressForm.exception != null) { // declining sends nothing, so there is no worker exception
                                 if (progressForm.exception.Message.Equals("NOT ACTIVE CONFIG MODE")) {
                                     if (DialogResult.Yes == MessageBox.Show(Translations.getTextForCannotExecuteRequestNotActivateConfigMode(language), Constants.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question)) {
                                         isSendingActivationOfConfigMode = true;
