@@ -27,13 +27,14 @@ namespace KDR04ProgrammerLib
         /// </summary>
         public static void activateControlMode(Language language, SSSP sssp, byte timeInMinutes)
         {
-            activateControlMode(sssp, timeInMinutes, false);
+            activateControlMode(sssp, timeInMinutes, true);
         }
 
-        public static void activateControlMode(SSSP sssp, byte timeInMinutes, bool infinityMode)
+        public static void activateControlMode(SSSP sssp, byte timeInMinutes, bool returnToAutomaticMode)
         {
-            // Payload is two bytes: the minutes and 1 for unlimited manual control or 0 for timed.
-            request(sssp, 60, 4, new byte[] { timeInMinutes, (byte)(infinityMode ? 1 : 0) });
+            // Payload is two bytes: the minutes and 1 for the return to automatic mode after them
+            // (RegulationForm's check box "return to automatic mode") or 0 for no time limit.
+            request(sssp, 60, 4, new byte[] { timeInMinutes, (byte)(returnToAutomaticMode ? 1 : 0) });
         }
 
         public static void activateAutomaticMode(SSSP sssp)

@@ -28,7 +28,7 @@ using System.Threading;
 // 60/1   activateConfigMode                            [min] -> -
 // 60/2   saveSettingsToEEPROMandActivateAutomaticMode  - -> -
 // 60/3   resetSettingsToDefault                        - -> -
-// 60/4   activateControlMode                           [min, inf] -> -
+// 60/4   activateControlMode                           [min, return after min] -> -
 // 60/5   activateAutomaticMode                         - -> -
 // 60/6   clearEEPROM                                   - -> -
 // 60/7   restartRegrouping                             - -> -
