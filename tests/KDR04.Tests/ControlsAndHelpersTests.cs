@@ -40,6 +40,19 @@ namespace KDR04.Tests
 
             level.UseZeroValue = false;
             Assert.Equal(20, level.Value);
+
+            // The tiles' value dialog is given 100 and the light source's minimum, in that order.
+            Assert.Equal(0, newConstantValueForm(0, 20, true).ConstantValue);
+            Assert.Equal(20, newConstantValueForm(5, 20, false).ConstantValue);
+        }
+
+        // The dialog saved at once, as its Save button does.
+        static KDR04ProgrammerLib.Forms.EditConstantValueForm newConstantValueForm(byte value, byte hwMin, bool standBy)
+        {
+            KDR04ProgrammerLib.Forms.EditConstantValueForm form = new KDR04ProgrammerLib.Forms.EditConstantValueForm(Language.English, false, value, 100, hwMin, standBy, false,
+                System.Drawing.Color.White, System.Drawing.Color.Gray, System.Drawing.Color.White, System.Drawing.Color.Black, "", "");
+            form.GetType().GetMethod("saveChangesButtonCustom_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+            return form;
         }
 
         [Fact]

@@ -12,7 +12,7 @@ namespace KDR04ProgrammerLib.Forms
         /// up-down control.
         /// </summary>
         public EditConstantValueForm(Language language, bool useDimSecMotionSettings, byte constantValue,
-                                     byte innerMin, byte innerMax, bool useZeroValue, bool useManualLocation,
+                                     byte innerMax, byte innerMin, bool useZeroValue, bool useManualLocation,
                                      Color gradientColorStart, Color gradientColorEnd,
                                      Color topLabelsBackColor, Color foreColor, string type, string name)
         {
@@ -54,7 +54,10 @@ namespace KDR04ProgrammerLib.Forms
             closeButton.FlatAppearance.MouseDownBackColor = gradientColorEnd;
             // ak sa ma formular umiestnit manualne, tak sa to aj uskutocni
             if (useManualLocation) Location = new Point(Control.MousePosition.X, Control.MousePosition.Y);
-            // nastavenie konstantnej hodnoty pre numericUpDown
+            // nastavenie rozsahu a konstantnej hodnoty pre numericUpDown
+            constantValueNumericUpDown.InnerMin = innerMin;
+            constantValueNumericUpDown.InnerMax = innerMax;
+            constantValueNumericUpDown.UseZeroValue = useZeroValue;
             constantValueNumericUpDown.Value = constantValue;
         }
 
