@@ -211,23 +211,6 @@ protected override void OnDropDown(EventArgs e)
     base.OnDropDown(e);
 }
 
-private static GraphicsPath getRoundedRectanglePath(Rectangle rectangle, int radius)
-{
-    GraphicsPath path = new GraphicsPath();
-    int diameter = Math.Min(2 * radius, Math.Min(rectangle.Width, rectangle.Height));
-    if (diameter <= 0)
-    {
-        path.AddRectangle(rectangle);
-        return path;
-    }
-    path.AddArc(rectangle.X, rectangle.Y, diameter, diameter, 180, 90);
-    path.AddArc(rectangle.Right - diameter, rectangle.Y, diameter, diameter, 270, 90);
-    path.AddArc(rectangle.Right - diameter, rectangle.Bottom - diameter, diameter, diameter, 0, 90);
-    path.AddArc(rectangle.X, rectangle.Bottom - diameter, diameter, diameter, 90, 90);
-    path.CloseFigure();
-    return path;
-}
-
 /// <summary>
 /// Poradie: okolie (BackColorAmbient), gradientne pozadie v zaoblenom obdlzniku, okraj, text
 /// (oznacene polozky) a sipka.
@@ -254,7 +237,7 @@ graphics.SmoothingMode = cornerRadius > 0 ? SmoothingMode.AntiAlias : SmoothingM
     Color startColor = isDroppedDown ? backColorDroppedDown : BackColor;
     Color middleColor = Color.FromArgb(alphaForMiddleColor, backColorMiddle);
     using (LinearGradientBrush gradBrush = new LinearGradientBrush(newRectangle, startColor, middleColor, gradientMode))
-    using (GraphicsPath path = getRoundedRectanglePath(newRectangle, cornerRadius))
+    using (GraphicsPath path = GradientPanelCustom.getRoundedRectanglePath(newRectangle, cornerRadius))
     {
         gradBrush.Blend = blend;
         graphics.FillPath(gradBrush, path);
