@@ -821,6 +821,7 @@ namespace ManualDimming
             {
                 hideTextLabel1.Visible = false;
                 hideTextLabel2.Visible = false;
+                notDefinedLabel.Visible = false;
                 isEventForLampIdChangingBlocked = true;
                 // Inverse of the split in lampIdNumericUpDown_ValueChanged. Example: row 1,
                 // position 1 gives 64 + 192 + 0 = 256; row 124, position 64 gives 7936 + 192 + 63

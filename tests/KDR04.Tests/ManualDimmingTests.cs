@@ -91,6 +91,21 @@ namespace KDR04.Tests
         }
 
         [Fact]
+        public void DaliRowAndPositionHideNotDefinedAndGiveTheLampId()
+        {
+            form.Show();
+            NumericUpDown lampId = field<NumericUpDown>("lampIdNumericUpDown");
+            Label notDefined = field<Label>("notDefinedLabel");
+            lampId.Value = 100;
+            Assert.True(notDefined.Visible);
+
+            field<NumericUpDown>("daliFormatRowCustomNumericUpDown").Value = 2;
+            field<NumericUpDown>("daliFormatIndexCustomNumericUpDown").Value = 5;
+            Assert.False(notDefined.Visible);
+            Assert.Equal(324, lampId.Value);
+        }
+
+        [Fact]
         public void LevelOutsideControlModeGivesTheErrorText()
         {
             ComboBox areas = field<ComboBox>("regAreasComboBoxCustom");

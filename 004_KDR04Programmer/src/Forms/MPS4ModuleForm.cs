@@ -989,7 +989,7 @@ namespace KDR04Programmer.Forms
 			this.addressNumericUpDown.BackColor = Color.WhiteSmoke;
 			this.addressNumericUpDown.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, 238);
 			this.addressNumericUpDown.Location = new Point(366, 12);
-			this.addressNumericUpDown.Maximum = new decimal(new int[] { 256, 0, 0, 0 });
+			this.addressNumericUpDown.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
 			this.addressNumericUpDown.Name = "addressNumericUpDown";
 			this.addressNumericUpDown.Size = new Size(50, 22);
 			this.addressNumericUpDown.TabIndex = 24;

@@ -168,7 +168,7 @@ namespace KDR04Programmer.Forms
             this.addressNumericUpDown.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.addressNumericUpDown.Location = new System.Drawing.Point(283, 14);
             this.addressNumericUpDown.Maximum = new decimal(new int[] {
-            256,
+            255,
             0,
             0,
             0});
