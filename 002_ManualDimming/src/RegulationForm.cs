@@ -113,7 +113,7 @@ namespace ManualDimming
             else
             {
                 statusStrip1.Visible = false;
-                this.Height = 570;
+                this.Height = (int)(570 * CurrentAutoScaleDimensions.Height / 13F);
             }
 
             refreshTimer.Tick += new EventHandler(refreshTimer_Tick);

@@ -281,11 +281,11 @@ namespace KDR04Monitoring.Forms
                 this.measuringGroupBoxCustom.Visible = false;
             }
 
-            // The right panel is 303 px wide if any panel is shown and 0 wide otherwise, so the
-            // grid can use the freed space.
+            // The right panel is 303 px wide at the designer's font (scaled as the form was) if any
+            // panel is shown and 0 wide otherwise, so the grid can use the freed space.
             if ((monitoringSettings.ShowIOPanel || monitoringSettings.ShowRegroupingPanel) || monitoringSettings.ShowMeasuringPanel)
             {
-                this.rightPanelGradientPanelCustom.Width = 303;
+                this.rightPanelGradientPanelCustom.Width = (int)(303 * CurrentAutoScaleDimensions.Width / 6F);
             }
             else
             {

@@ -399,7 +399,8 @@ namespace KDR04Programmer
                     saveSettingsToEEPROMandActivateAutomaticModeButton.Enabled = false;
                     showMonitorButtonCustom.Enabled = true;
                     disableButtonsAndPanels();
-                    this.Height = 720;
+                    // 720 px at the designer's font (AutoScaleDimensions 6 x 13), scaled as the form was.
+                    this.Height = (int)(720 * CurrentAutoScaleDimensions.Height / 13F);
                     settingsPanel.Visible = false;
                     manualDimmingToolStripMenuItem.Enabled = true;
                     break;
@@ -411,7 +412,7 @@ namespace KDR04Programmer
                     showMonitorButtonCustom.Enabled = true;
                     manualDimmingToolStripMenuItem.Enabled = true;
                     disableButtonsAndPanels();
-                    this.Height = 720;
+                    this.Height = (int)(720 * CurrentAutoScaleDimensions.Height / 13F);
                     settingsPanel.Visible = false;
                     break;
 

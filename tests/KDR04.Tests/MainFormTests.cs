@@ -189,6 +189,17 @@ namespace KDR04.Tests
         }
 
         [Fact]
+        public void RemoveAreaButtonFitsTheScaledWindowInConfigMode()
+        {
+            fillController();
+            connectAndLoad();
+
+            Control remove = field<Control>("removeRegAReaButtonCustom");
+            Rectangle inWindow = form.RectangleToClient(remove.RectangleToScreen(remove.ClientRectangle));
+            Assert.True(form.ClientRectangle.Contains(inWindow), inWindow + " outside " + form.ClientRectangle);
+        }
+
+        [Fact]
         public void SaveToEEPROMReturnsToAutomaticMode()
         {
             Settings filled = fillController();
