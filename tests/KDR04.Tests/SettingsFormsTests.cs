@@ -283,6 +283,27 @@ namespace KDR04.Tests
         }
 
         [Fact]
+        public void SensorTestDimmingFromConfigMode()
+        {
+            RegulationArea area = new RegulationArea();
+            area.Id = 2;
+            device(sssp =>
+            {
+                SSSPcomFunctions.addNewSensorSIO02(sssp, 4);
+                SSSPcomFunctions.setRegulationArea(sssp, area, true);
+            });
+            Settings settings = load();
+            // Opened from the sensors list, as its edit does; it reads the sensor.
+            SensorForm form = show(new SensorForm(L, false, settings, settings.getSensorSIO02(4)));
+            field<NumericUpDown>(form, "dimmingLevelNumericUpDown").Value = 30;
+            click(form, "sendDimLevelButton_Click");
+
+            Assert.Empty(boxes.Texts);
+            Assert.Equal((byte)30, standIn.GetHeldLevel(2));
+            Assert.Equal(2, standIn.Mode);
+        }
+
+        [Fact]
         public void MPS4ModuleAddedAndEdited()
         {
             Settings settings = load();
