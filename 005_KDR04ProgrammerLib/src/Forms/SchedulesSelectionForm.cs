@@ -189,6 +189,8 @@ namespace KDR04ProgrammerLib.Forms
         /// <param name="e"></param>
         private void LuxRequestSchedulesSelectionForm_Resize(object sender, EventArgs e)
         {
+            // Also runs from InitializeComponent's automatic scaling, before the panel is made.
+            if (schPreviewPanel == null) return;
             // At the minimum size of 590 x 550, the panel becomes 570 x 475, Save moves to (356,
             // 477) and Close to (482, 477). The previews are laid out again after the size change
             // so they use the new size.
