@@ -332,8 +332,6 @@ namespace KDR04Programmer.Forms
         }
 
         //KRESLENIE CHECKBOXU
-        private static readonly VisualStyleRenderer DisabledCheckBoxRenderer =
-            new VisualStyleRenderer(VisualStyleElement.Button.CheckBox.UncheckedDisabled);
 
         /// <summary>
         /// Kreslí zakázané check boxy
@@ -367,7 +365,7 @@ namespace KDR04Programmer.Forms
                         {
                             // This paints over the checkbox the grid already drew, so read-only
                             // cells look disabled.
-                            DisabledCheckBoxRenderer.DrawBackground(e.Graphics, rect);
+                            new VisualStyleRenderer(VisualStyleElement.Button.CheckBox.UncheckedDisabled).DrawBackground(e.Graphics, rect);
                         }
                         else //ak nie sú podporované
                         {
