@@ -8,6 +8,8 @@ using System.Threading;
 using System.Windows.Forms;
 using ControllerStandIn;
 using KDR04ProgrammerLib;
+using KDR04ProgrammerLib.CustomizedControls;
+using KDR04ProgrammerLib.Forms;
 using KDR04Programmer;
 using KDR04Programmer.Forms;
 using Xunit;
@@ -116,6 +118,17 @@ namespace KDR04.Tests
                 if (!dialog.IsDisposed) dialog.Close();
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// A left click as the window system hands it to a control: button down and up in its
+        /// middle, through its WndProc.
+        /// </summary>
+        static void leftClick(Control control)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int msg in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)1, (IntPtr)(control.Height / 2 << 16 | control.Width / 2)) });
         }
 
         #endregion
@@ -372,6 +385,39 @@ namespace KDR04.Tests
             Assert.Equal(new object[] { "Hala C", "Rad okien", DimmingType.DirectDimming, (byte)1, "Svietidla 1", (sbyte)40 },
                 new object[] { read.Name, ds.Name, ds.Type, ds.GroupsOfPanters.Single().Id, g.Name, g.PercLevelConstantValue });
             Assert.Same(g, read.Groups.Single());
+        }
+
+        [Fact]
+        public void GroupScheduleChosenByAClickAndMotionInputsChosen()
+        {
+            Settings settings = load();
+            RegulationArea area = new RegulationArea { Id = 1, Name = "Hala A" };
+            area.PercentageLevelSchedulesData.Add(new ScheduleData(ScheduleType.PercRequest, 0, 100) { Id = 5, Name = "Cely tyzden", UsedDays = new[] { true, true, true, true, true, true, true } });
+            DimmingSection section = new DimmingSection { Id = 1, Name = "Rad okien", Type = DimmingType.DirectDimming };
+            area.DimmingSections.Add(section);
+            settings.RegulationAreas.Add(area);
+            // As the section's "add group" opens it.
+            GroupForm group = show(new GroupForm(L, false, settings, area, settings.LightSources[0], null, true, false, null, "20", section));
+
+            // The schedule source opens the selection; a click on the preview selects it.
+            whenOpened<SchedulesSelectionForm>(dialog =>
+            {
+                leftClick(field<SchedulesPreviewPanel>(dialog, "schPreviewPanel").Controls.OfType<Button>().Single());
+                click(dialog, "saveChangesButtonCustom_Click");
+            });
+            field<ComboBox>(group, "percLevelSourceComboBoxCustom").SelectedItem = Translations.getTextForDimmingSchedule(L);
+            whenOpened<DINforMotionSelectionForm>(dialog =>
+            {
+                field<DataGridView>(dialog, "modulesMDI8ListDataGridView")[3, 0].Value = true;
+                click(dialog, "saveChangesButtonCustom_Click");
+            });
+            click(group, "SelectDINforMotionModeButtonCustom_Click");
+
+            Assert.Null(inDialog);
+            Assert.Empty(boxes.Texts);
+            Group g = field<Group>(group, "group");
+            Assert.Equal(new byte[] { 5 }, g.PercLevelSchedulesIds);
+            Assert.Equal(new byte[] { field<Settings>(group, "settingsCloned").DigitalInputs[2].DigIOI }, g.MotionModeDigIOI);
         }
     }
 }
