@@ -66,6 +66,7 @@ namespace KDR04Monitoring.Forms
                 kdr04ListForMonitoring.addKDR04IDData(new KDR04IDData(kdr04Form.IpAddress, kdr04Form.Id, kdr04Form.NameKDR04, kdr04Form.UserNameAndPasswordEnc));
                 generateKDR04List();
             }
+            kdr04Form.Dispose();
         }
 
         private void editButton_Click(object sender, EventArgs e)
@@ -83,6 +84,7 @@ namespace KDR04Monitoring.Forms
                 kdr04IdData.UserNameAndPasswordEnc = kdr04Form.UserNameAndPasswordEnc;
                 generateKDR04List();
             }
+            kdr04Form.Dispose();
         }
 
         private void removeButton_Click(object sender, EventArgs e)
