@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -20,7 +21,8 @@ namespace KDR04.Tests
     /// <summary>
     /// The monitoring window and its dialogs against the controller stand-in on loopback. The
     /// forms' private load routines, workers and handlers are called directly, so no modal dialog
-    /// is shown. The application-data folder (XDG_CONFIG_HOME under Mono) points into a temporary
+    /// is shown, except the manage button's, which one test drives in their own modal loops. The
+    /// application-data folder (XDG_CONFIG_HOME under Mono) points into a temporary
     /// folder for each test.
     /// </summary>
     public class MonitoringFormTests : IDisposable
@@ -69,6 +71,11 @@ namespace KDR04.Tests
         static object call(object o, string method, params object[] args)
         {
             return o.GetType().GetMethod(method, Flags).Invoke(o, args);
+        }
+
+        static void post(Control form, string handler)
+        {
+            form.BeginInvoke((Action)(() => call(form, handler, null, EventArgs.Empty)));
         }
 
         SSSP connect()
@@ -288,6 +295,55 @@ namespace KDR04.Tests
             LiveChartCurveData readConsumption = (LiveChartCurveData)call(form, "loadConsumptionDataFromFile", 7);
             Assert.Equal(2, readConsumption.CurveValues.Count);
             Assert.Equal(101.5m, readConsumption.CurveValues[1].Value);
+        }
+
+        [Fact]
+        public void ControllersAddedAndEditedThroughTheManageButtonLeaveNoDialogBehind()
+        {
+            MonitoringForm form = new MonitoringForm("127.0.0.1");
+            forms.Add(form);
+            List<Form> opened = new List<Form>();
+            // Each dialog the manage button opens is driven when it is the modal one in front (the log
+            // in closes by itself, no password is set); a click that opens a dialog is posted, so that
+            // the dialog runs its own modal loop.
+            Type[] types = { typeof(ManageKDR04ForMonitoringForm), typeof(KDR04ForMonitoringForm), typeof(ManageKDR04ForMonitoringForm),
+                typeof(KDR04ForMonitoringForm), typeof(ManageKDR04ForMonitoringForm), typeof(KDR04ForMonitoringForm), typeof(ManageKDR04ForMonitoringForm) };
+            Queue<Action<Form>> steps = new Queue<Action<Form>>(new Action<Form>[] {
+                d => post(d, "addButton_Click"),
+                d => { get<TextBox>(d, "nameTextBox").Text = "Hala"; get<Control>(d, "ipAddressControl").Text = "127.0.0.1"; call(d, "saveChangesButtonCustom_Click", null, EventArgs.Empty); },
+                d => post(d, "addButton_Click"),
+                d => { get<TextBox>(d, "nameTextBox").Text = "Sklad"; get<Control>(d, "ipAddressControl").Text = "127.0.0.2"; get<CheckBox>(d, "authorizedAccressCheckBox").Checked = true;
+                    get<TextBox>(d, "userNameTextBox").Text = "user"; get<TextBox>(d, "newPasswordTextBox").Text = "secret2"; call(d, "saveChangesButtonCustom_Click", null, EventArgs.Empty); },
+                d => { DataGridView grid = get<DataGridView>(d, "kdr04ListDataGridView"); grid.CurrentCell = grid.Rows[1].Cells[0]; post(d, "editButton_Click"); },
+                // The entry's own log in, first with a wrong password: the message box is owned by this dialog.
+                d => { get<TextBox>(d, "logInUsernameTextBox").Text = "user"; get<TextBox>(d, "logInPasswordTextBox").Text = "wrong"; call(d, "logInButton_Click", null, EventArgs.Empty);
+                    get<TextBox>(d, "logInPasswordTextBox").Text = "secret2"; call(d, "logInButton_Click", null, EventArgs.Empty); call(d, "saveChangesButtonCustom_Click", null, EventArgs.Empty); },
+                d => call(d, "closeButton_Click", null, EventArgs.Empty) });
+            using (MessageBoxes boxes = new MessageBoxes())
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Enabled && f.Visible);
+                    if (dialog == null || steps.Count == 0 || dialog.GetType() != types[types.Length - steps.Count]) return;
+                    opened.Add(dialog);
+                    steps.Dequeue()(dialog);
+                };
+                timer.Start();
+                call(form, "manageKDR04ButtonCustom_Click", null, EventArgs.Empty);
+                Assert.Empty(steps);
+                Assert.Single(boxes.Texts);
+            }
+            // A closed dialog left undisposed is finalized some time later, in any order with its own
+            // fonts, and its message box then has it lay out an up-down box whose font is gone.
+            Assert.All(opened.OfType<KDR04ForMonitoringForm>(), d => Assert.True(d.IsDisposed));
+            opened.Clear();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+
+            List<KDR04IDData> list = get<KDR04ListForMonitoring>(form, "kdr04ListForMonitoring").ListOfKDR04;
+            Assert.Equal(new[] { "Hala", "Sklad" }, list.ConvertAll(k => k.Name).ToArray());
+            Assert.Equal(Crypto.EncryptStringAES("secret2", "user"), list[1].UserNameAndPasswordEnc);
         }
 
         [Fact]
