@@ -596,12 +596,23 @@ base.PaintBackground(graphics, clipBounds, gridBounds); //prekreslenie
 graphics.SmoothingMode = SmoothingMode.HighQuality;     //konturovanie SmoothingMode
 graphics.SmoothingMode = SmoothingMode.AntiAlias;       //vyhladzovanie AntiAlias
 
-    Brush gradBrush;
     // Width-1 and Height-1 must be positive, because a LinearGradientBrush on a zero-width or
     // zero-height rectangle throws, and a control 1 pixel wide would produce one.
     if (this.Width > 1 && this.Height > 1)
     {
         Rectangle newRectangle = new Rectangle(0, 0, this.Width - 1, this.Height - 1);
+        Brush gradBrush = createGradientBrush(newRectangle, gradientMode, gradientColorStart, gradientColorEnd, gradientAngle, centerPoint_X, centerPoint_Y, useBlend, blend);
+         graphics.FillRectangle(gradBrush, newRectangle);   //vykreslenie celeho pozadia DataGridViewCustom-u
+         }
+       }
+
+/// <summary>
+/// Stetec pre vyplnu pozadia podla GradientMode, aj pre GradientPanelCustom. Blend sa pouzije, ak je
+/// useBlend.
+/// </summary>
+internal static Brush createGradientBrush(Rectangle newRectangle, GradientMode gradientMode, Color gradientColorStart, Color gradientColorEnd, int gradientAngle, int centerPoint_X, int centerPoint_Y, bool useBlend, Blend blend)
+{
+    Brush gradBrush;
         //Zvoli GradientMode pre vyplnanie pozadia panelu
         switch (gradientMode)
         {
@@ -676,8 +687,7 @@ graphics.SmoothingMode = SmoothingMode.AntiAlias;       //vyhladzovanie AntiAlia
                 }
             }
 
-         graphics.FillRectangle(gradBrush, newRectangle);   //vykreslenie celeho pozadia DataGridViewCustom-u
-         }
-       }
+    return gradBrush;
+}
    }
 }
