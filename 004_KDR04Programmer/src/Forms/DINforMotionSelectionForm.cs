@@ -332,7 +332,6 @@ namespace KDR04Programmer.Forms
         }
 
         //KRESLENIE CHECKBOXU
-
         /// <summary>
         /// Kreslí zakázané check boxy
         /// </summary>
