@@ -546,6 +546,7 @@ protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
 {
 // Only cells with RowIndex -1, the column headers including the top-left cell, are painted here.
 // Other cells leave e.Handled false and keep the default painting.
+base.OnCellPainting(e);
 e.Graphics.SmoothingMode = SmoothingMode.HighSpeed;
 
     //Header Cell ma RowIndex -1
