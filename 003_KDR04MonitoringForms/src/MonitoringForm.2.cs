@@ -306,6 +306,15 @@ namespace KDR04Monitoring.Forms
                     {
                         Debug.WriteLine(DateTime.Now.ToLongTimeString() + ":" + DateTime.Now.Millisecond.ToString() +
                                         " - Connection test failed");
+                        errorCounter++;
+                        if (errorCounter > 10)
+                            errorInCommunication = true;
+                        statusLabelText = Translations.getTextForMonitoringIsInactive(language);
+                        connectionStatusText = Translations.getTextForLostConnection(language);
+                        connectionStatus = ConnectionStatus.LostConenction;
+                        statusLabelColor = Color.Red;
+                        kdr04State = StateKDR04.sPUnknown;
+                        possibleToShowData = true;
                         // Backs off for three seconds so a failed probe does not retry on every 10
                         // ms tick.
                         Thread.Sleep(3000);

@@ -205,6 +205,12 @@ namespace KDR04.Tests
             ShowKDR04HardwareUsingForm hwUsing = get<ShowKDR04HardwareUsingForm>(form, "showKDR04HardwareUsing");
             Assert.Contains("Sekcia 1", ((TextBox)hwUsing.Controls.Find("analogInputsTextBox", true)[0]).Text);
 
+            // A controller that no longer answers shows as a lost connection.
+            SSSPcomFunctions.closeConnection(get<TcpClient>(form, "tcpClient"));
+            standIn.Stop();
+            call(form, "loadData");
+            Assert.Equal(ConnectionStatus.LostConnection, get<ConnectionStatus>(form, "connectionStatus"));
+
             call(form, "activateOrDeactivateMonitoring", false);
             Assert.False(get<bool>(form, "isMonitoringActive"));
         }
