@@ -185,9 +185,9 @@ namespace KDR04Monitoring.Forms
             }
 
             bool isMeasureEnabled = false;
-            // Measurement is offered only when both the major and the sub version reach the
-            // measurement constants.
-            if (settings.KDR04.VersionKDR04 >= Constants.majorVersonMeasurement && settings.KDR04.SubVersionKDR04 >= Constants.minorVersonMeasurement)
+            // Measurement is offered only when the version, compared by major and then by sub
+            // version, reaches the measurement constants.
+            if (settings.KDR04.VersionKDR04 > Constants.majorVersonMeasurement || (settings.KDR04.VersionKDR04 == Constants.majorVersonMeasurement && settings.KDR04.SubVersionKDR04 >= Constants.minorVersonMeasurement))
                 isMeasureEnabled = true;
             MonitoringSettingsForm sf = new MonitoringSettingsForm(this.language, this.rightPanelGradientPanelCustom.Width + 20,
                 maxCountInEachRow,
@@ -263,7 +263,7 @@ namespace KDR04Monitoring.Forms
                 this.regroupingGroupBoxCustom.Visible = false;
             }
 
-            if (monitoringSettings.ShowMeasuringPanel && settings.KDR04.VersionKDR04 >= Constants.majorVersonMeasurement && settings.KDR04.SubVersionKDR04 >= Constants.minorVersonMeasurement)
+            if (monitoringSettings.ShowMeasuringPanel && (settings.KDR04.VersionKDR04 > Constants.majorVersonMeasurement || (settings.KDR04.VersionKDR04 == Constants.majorVersonMeasurement && settings.KDR04.SubVersionKDR04 >= Constants.minorVersonMeasurement)))
             {
                 this.measuringGroupBoxCustom.Visible = true;
                 if (monitoringSettings.ShowRegroupingPanel)
@@ -550,7 +550,7 @@ namespace KDR04Monitoring.Forms
             {
                 Serializer serializer = new Serializer();
 
-                if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\BRILETOR\\SSMON"))
+                if (Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\BRILETOR\\SSMON"))
                 {
                     // An existing log file is appended to.
                     logFile = File.AppendText(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
