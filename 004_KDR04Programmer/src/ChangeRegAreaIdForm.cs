@@ -137,9 +137,9 @@ namespace KDR04Programmer
 
         private int getFirstFreeAddress(int address, bool isUp, List<int> usedIds)
         {
-            // Returns 0 only when 65535 IDs are in use. Since 0 is never a free ID, the caller
-            // reads it as none left.
-            if (usedIds.Count == 65535)
+            // Returns 0 only when IDs 1, 2 and 3 are all in use. Since 0 is never a free ID, the
+            // caller reads it as none left.
+            if (!isFreeAddrees(1, usedIds) && !isFreeAddrees(2, usedIds) && !isFreeAddrees(3, usedIds))
             {
                 return 0; // všetky adresy boli vyčerpané 
             }
