@@ -147,8 +147,8 @@ namespace KDR04Programmer.Forms
         {
             // Waits for a running background refresh to release its connection. Each operation
             // opens a fresh connection and closes it at the end.
-            closeConnection(tcpClient);
             waitIfConnected(1500);
+            closeConnection(tcpClient);
             tcpClient = new TcpClient();
             tcpClient.NoDelay = true;
             if (SSSPcomFunctions.TestConnection(settings.IPADDRESS, Constants.PORT, Constants.TCP_CONNECT_TIMEOUT))
@@ -541,7 +541,7 @@ namespace KDR04Programmer.Forms
                     analogInput.AvgCalValue = actualAnalogInput.AvgCalValue;
                     analogInput.RawValue = actualAnalogInput.RawValue;
                     analogInput.State = actualAnalogInput.State;
-                    analogInput.RawValue = actualAnalogInput.RawValue;
+                    analogInput.CoungOfValuesForAvg = actualAnalogInput.CoungOfValuesForAvg;
                     analogInput.CalValueBottom = actualAnalogInput.CalValueBottom;
                     analogInput.CalValueTop = actualAnalogInput.CalValueTop;
                     analogInput.RawValueBottom = actualAnalogInput.RawValueBottom;
