@@ -522,6 +522,7 @@ namespace KDR04Programmer.Forms
             {
                 if (isGlobalMotionSettingsActivatedCheckBox.Checked)
                 {
+                    dimSec.IsGlobalMotionSettingsActivated = true;
                     percLevelSourceComboBoxCustom.Enabled = true;
                     percLevelServerInputIndexComboBoxCustom.Enabled = true;
                     percLevelSchedulesSelectionButton.Enabled = true;
