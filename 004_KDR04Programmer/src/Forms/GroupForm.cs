@@ -163,6 +163,7 @@ namespace KDR04Programmer.Forms
             // All edits go to this clone, and the caller's settings stay untouched until Save
             // assigns the clone to settings. If the form is closed any other way, the Settings
             // property still returns the object that was passed in.
+            this.settings = settings;
             settingsCloned = settings.clone();
             this.regArea = settingsCloned.getRegulationArea(regArea.Id);
             // The non-lux branch reads this.dimSec without a null check, so dimSec must be given
