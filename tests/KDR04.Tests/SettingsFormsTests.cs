@@ -170,6 +170,20 @@ namespace KDR04.Tests
                 new object[] { read.Id, read.StartTime, read.RegroupingLevel, read.Rs485Settings.CommIntervalForMPS4, read.IsEnableDST, read.IsEnableElectricityMeter, read.ImpulseConstantPerKWh });
             Assert.InRange(read.ElectricityMeter, 12.5m, 13m);
             Assert.InRange(device(sssp => SSSPcomFunctions.getDateTime(sssp)), new DateTime(2031, 2, 3, 4, 5, 6), new DateTime(2031, 2, 3, 4, 6, 0));
+
+            // Offline, Save hands the edited settings back without a controller.
+            Constants.isOfflineMode = true;
+            try
+            {
+                KDR04SettingsForm offline = show(new KDR04SettingsForm(L, settings));
+                field<NumericUpDown>(offline, "idKDR04NumericUpDown").Value = 778;
+                click(offline, "saveChangesButtonCustom_Click");
+                Assert.Equal(778, offline.KDR04.Id);
+            }
+            finally
+            {
+                Constants.isOfflineMode = false;
+            }
         }
 
         [Fact]

@@ -23,7 +23,7 @@ namespace KDR04Programmer.Forms
             }
         }
         /// <summary>
-        /// After a successful online save this returns the edited clone. The metering buttons also
+        /// After a successful save this returns the edited clone. The metering buttons also
         /// write into this object, not into settings.KDR04.
         /// </summary>
         public KDR04 KDR04
@@ -81,7 +81,7 @@ namespace KDR04Programmer.Forms
 
             // Every edit goes into a clone, so closing without a successful save leaves
             // settings.KDR04 untouched. The clone reaches the KDR04 property only after a
-            // successful online save.
+            // successful save.
             kdr04Cloned = settings.KDR04.clone();
 
             softwareVersionKDR04TextBox.Text = kdr04Cloned.getVersionOfSoftwareForKDR04();
@@ -601,6 +601,7 @@ namespace KDR04Programmer.Forms
                     kdr04Cloned.IsEnableDST = true;
                 else
                     kdr04Cloned.IsEnableDST = false;
+                kdr04 = kdr04Cloned;
                 DialogResult = DialogResult.OK;
                 Close();
                 return;
