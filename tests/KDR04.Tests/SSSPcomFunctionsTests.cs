@@ -310,7 +310,7 @@ namespace KDR04.Tests
         {
             SSSP sssp = connectInConfig();
             Assert.Equal(StateMPS4Module.CONNECTED_OK, SSSPcomFunctions.getMPS4Module(L, sssp, 2, true).State);
-            Assert.Equal(StateMDI8Module.Disconnected, SSSPcomFunctions.getMDI8Module(L, sssp, 30, true).State);
+            Assert.Equal(StateMDI8Module.CONNECTED_OK, SSSPcomFunctions.getMDI8Module(L, sssp, 30, true).State);
             Settings written = new Settings();
             setModules(written);
             SSSPcomFunctions.addOrEditMPS4Module(sssp, new ModuleMPS4(3));

@@ -430,7 +430,10 @@ namespace KDR04Programmer.Forms
                         // click, so the negation is the state the user asked for. The rebuild
                         // afterwards draws the checkbox from settingsCloned and not from the
                         // pending edit.
-                        setModuleMDI8RemoteDINvalue(mdi8.Address, !(bool)view.Rows[e.RowIndex].Cells[10].Value, e.RowIndex);
+                        if (Constants.isOfflineMode)
+                            mdi8.IsRemoteDINmodule = !(bool)view.Rows[e.RowIndex].Cells[10].Value;
+                        else
+                            setModuleMDI8RemoteDINvalue(mdi8.Address, !(bool)view.Rows[e.RowIndex].Cells[10].Value, e.RowIndex);
                         refreshModulesMDI8List();
                     }
                     else
@@ -850,10 +853,10 @@ namespace KDR04Programmer.Forms
                 if (SSSPcomFunctions.getKDR04State(sssp) == StateKDR04.ConfigMode)
                 {
                     ModuleMDI8 mdi8Module = SSSPcomFunctions.getMDI8Module(language, sssp, address, true);
-                    // Only a module reported as Disconnected or UsedAndDisconnected is written,
-                    // with the remote-input flag off. Any other state ends with "MODULE NOT
+                    // Only a module not reported as Disconnected or UsedAndDisconnected is written,
+                    // with the remote-input flag off. Those two states end with "MODULE NOT
                     // CONNECTED".
-                    if (mdi8Module.State == StateMDI8Module.Disconnected || mdi8Module.State == StateMDI8Module.UsedAndDisconnected)
+                    if (!(mdi8Module.State == StateMDI8Module.Disconnected || mdi8Module.State == StateMDI8Module.UsedAndDisconnected))
                         SSSPcomFunctions.addOrEditMDI8Module(sssp, address, false);
                     else
                     {
