@@ -423,7 +423,7 @@ namespace KDR04Programmer.Forms
                     SSSPcomFunctions.activateConfigMode(language, sssp, Constants.defaultTimeInConfigMode);
                 if (SSSPcomFunctions.getKDR04State(sssp) == StateKDR04.ConfigMode)
                 {
-                    SSSPcomFunctions.addNewPanterIIIUnit(sssp, (byte)addressNumericUpDown.Value, (uint)newValueElectricityMeterNumericUpDown.Value);
+                    SSSPcomFunctions.addNewPanterIIIUnit(sssp, (byte)addressNumericUpDown.Value, (uint)(newValueElectricityMeterNumericUpDown.Value * 10));
                 }
                 else throw new Exception("NOT ACTIVE CONFIG MODE");
             }
