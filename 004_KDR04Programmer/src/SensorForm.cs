@@ -707,10 +707,12 @@ namespace KDR04Programmer
         private void resetData()
         {
             isConnected = false;
-            // A fresh sensor at the current address supplies the default calibration values shown
-            // below. The decimal-to-byte cast throws for 256, so the address must already be
+            // In add mode, or before a sensor is loaded, a fresh sensor at the current address
+            // supplies the default calibration values shown below. Edit mode keeps the loaded
+            // sensor. The decimal-to-byte cast throws for 256, so the address must already be
             // within 0 to 255.
-            sensor = new SensorSIO02((byte)addressNumericUpDown.Value);
+            if (isAddingNewSensor || sensor == null)
+                sensor = new SensorSIO02((byte)addressNumericUpDown.Value);
 
             statusValueLabel.Text = sensor.getTextForState(language);
             statusValueLabel.ForeColor = sensor.getColorForState();

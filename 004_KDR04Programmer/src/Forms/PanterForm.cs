@@ -278,13 +278,15 @@ namespace KDR04Programmer.Forms
             }
         }
         /// <summary>
-        /// Returns the form to the not-connected state with a fresh unit object at the current
-        /// address. Offline mode allows adding without a connection, while online mode requires
+        /// Returns the form to the not-connected state, with a fresh unit object at the current
+        /// address in add mode or before a unit is loaded; edit mode keeps the loaded unit.
+        /// Offline mode allows adding without a connection, while online mode requires
         /// connecting first.
         /// </summary>
         private void resetData()
         {
-            panter = new Panter((byte)addressNumericUpDown.Value);
+            if (isAddingNewPanter || panter == null)
+                panter = new Panter((byte)addressNumericUpDown.Value);
             electricityMeterSettingsGroupBoxCustom.Enabled = false;
             statusValueLabel.Text = panter.getTextForState(language);
             statusValueLabel.ForeColor = panter.getColorForState();
