@@ -63,6 +63,7 @@ namespace KDR04ProgrammerLib.CustomizedControls
 
         private int yMaxRangeValue = 0;
         private int counter = 0;
+        private int buttonNameCounter = 0;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -325,7 +326,7 @@ namespace KDR04ProgrammerLib.CustomizedControls
         }
 
         /// <summary>
-        /// The name "button_" plus index is the key getIndexOfButton matches. MouseClick is wired
+        /// The name "button_" plus a running number is the key getIndexOfButton matches. MouseClick is wired
         /// only in a selectable preview; double-click always opens the editor. The highlight starts
         /// on hover, not on enter.
         /// </summary>
@@ -341,7 +342,7 @@ namespace KDR04ProgrammerLib.CustomizedControls
             newBtn.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             newBtn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             newBtn.ImageAlign = System.Drawing.ContentAlignment.BottomCenter;
-            newBtn.Name = "button_" + index.ToString();
+            newBtn.Name = "button_" + (buttonNameCounter++).ToString();
             newBtn.Size = new System.Drawing.Size(buttonWidth, buttonHeight);
             newBtn.TabIndex = 76;
             newBtn.Text = schedulesData[index].Name;
@@ -627,10 +628,13 @@ namespace KDR04ProgrammerLib.CustomizedControls
         {
             if (schedulesData[index].RRI == 0)
             {
+                selectedSchedules.Remove(schedulesData[index].Id);
                 this.Controls.Remove(buttons[index]);
                 buttons.RemoveAt(index);
                 this.isScheduleUsed.RemoveAt(index);
                 schedulesData.RemoveAt(index);
+                selectUsedDaysInSelection();
+                disableOrEnableSchedulesButtonsUse();
                 this.setLocationsForSchedules();
             }
             else
@@ -648,10 +652,13 @@ namespace KDR04ProgrammerLib.CustomizedControls
         {
             if (schedulesData[index].RRI == 0)
             {
+                selectedSchedules.Remove(schedulesData[index].Id);
                 this.Controls.Remove(buttons[index]);
                 buttons.RemoveAt(index);
                 this.isScheduleUsed.RemoveAt(index);
                 schedulesData.RemoveAt(index);
+                selectUsedDaysInSelection();
+                disableOrEnableSchedulesButtonsUse();
                 this.setLocationsForSchedules();
             }
             else
@@ -670,10 +677,13 @@ namespace KDR04ProgrammerLib.CustomizedControls
         {
             if (schedulesData[index].RRI == 0)
             {
+                selectedSchedules.Remove(schedulesData[index].Id);
                 this.Controls.Remove(buttons[index]);
                 buttons.RemoveAt(index);
                 this.isScheduleUsed.RemoveAt(index);
                 schedulesData.RemoveAt(index);
+                selectUsedDaysInSelection();
+                disableOrEnableSchedulesButtonsUse();
                 this.setLocationsForSchedules();
             }
             else
@@ -694,11 +704,14 @@ namespace KDR04ProgrammerLib.CustomizedControls
             string nameOfGroupsWithUsedComp = "";
             if (isSelectablePreview || regArea.isPossibleToRemoveCompensation(schedulesData[index].Id, out nameOfGroupsWithUsedComp))
             {
-                RemovedSchedule(schedulesData[index], schedulePreviewType);
+                if (RemovedSchedule != null) RemovedSchedule(schedulesData[index], schedulePreviewType);
+                selectedSchedules.Remove(schedulesData[index].Id);
                 this.Controls.Remove(buttons[index]);
                 buttons.RemoveAt(index);
                 this.isScheduleUsed.RemoveAt(index);
                 schedulesData.RemoveAt(index);
+                selectUsedDaysInSelection();
+                disableOrEnableSchedulesButtonsUse();
                 this.setLocationsForSchedules();
             }
             else
