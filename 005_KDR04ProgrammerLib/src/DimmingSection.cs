@@ -1072,6 +1072,19 @@ namespace KDR04ProgrammerLib
                 }
             }
 
+            ds.MinDimmingValue = minDimmingValue;
+            ds.MaxDimmingValue = maxDimmingValue;
+
+            ds.PercentageLevelSchedulesRRI = percentageLevelSchedulesRRI;
+            ds.PercentageLevelSchedulesIds = new List<byte>();
+            if (percentageLevelSchedulesIds != null)
+            {
+                foreach (byte id in percentageLevelSchedulesIds)
+                {
+                    ds.PercentageLevelSchedulesIds.Add(id);
+                }
+            }
+
             return ds;
         }
 
