@@ -202,7 +202,7 @@ namespace KDR04ProgrammerLib
         /// <returns></returns>
         private byte getCalibrationConstant(byte calConst)
         {
-            return (byte)(calibrationConstant * 100.0);
+            return (byte)Math.Round(calibrationConstant * 100.0);
         }
 
 
@@ -253,8 +253,8 @@ namespace KDR04ProgrammerLib
         /// <returns></returns>
         public byte getCalibrationConstantAsByte()
         {
-            // Converts the factor back to a byte, dropping any fraction: 1.25 gives 125.
-            return (byte)(calibrationConstant * 100.0);
+            // Converts the factor back to a byte, rounding to the nearest whole number: 1.25 gives 125.
+            return (byte)Math.Round(calibrationConstant * 100.0);
         }
 
         /// <summary>
