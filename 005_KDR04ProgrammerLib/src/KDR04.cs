@@ -238,6 +238,7 @@ namespace KDR04ProgrammerLib
             newKDR04.Rs485Settings = this.rs485Settings.clone();
             newKDR04.Mdi8ModulesSetting = this.mdi8ModulesSetting.clone();
             newKDR04.IsEnableDST = this.isEnableDST;
+            newKDR04.ThreeWordCommandTime = this.threeWordCommandTime;
 
             return newKDR04;
         }
