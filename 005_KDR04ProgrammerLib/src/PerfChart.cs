@@ -280,7 +280,7 @@ namespace KDR04ProgrammerLib
         /// <param name="value"></param>
         public void AddValue(decimal value, int index)
         {
-            // Absolute mode draws two pixels per unit, so larger values are rejected here.
+            // Absolute mode maps 100 to the full plot height, so larger values are rejected here.
             // Negative values pass through and are clamped to 0 on append.
             if (scaleMode == ScaleMode.Absolute && value > 100)
                 throw new Exception(String.Format("Values greater then 100 not allowed in ScaleMode: Absolute ({0})", value));
@@ -352,11 +352,11 @@ namespace KDR04ProgrammerLib
         {
             decimal f = 0;
             if (scaleMode == ScaleMode.Absolute)
-                f = value * 2;
+                f = (value * HEIGHT_CHART / 100) - yLocation;
             else if (scaleMode == ScaleMode.Relative)
                 f = currentMaxValue > 0 ? (value * HEIGHT_CHART / currentMaxValue) - yLocation : (-1 * yLocation);
 
-            // Flips to screen coordinates, where y grows downward. In Relative mode yLocation was
+            // Flips to screen coordinates, where y grows downward. In both modes yLocation was
             // subtracted first, so the result already includes the top margin. For example, with
             // max 200 and value 100: f = 75 - 10 = 65, so y = 85.
             f = HEIGHT_CHART - f;
@@ -812,8 +812,9 @@ namespace KDR04ProgrammerLib
                             showValue += drawValuesArray[i][index];
                         }
                     }
-                    decimal scale = currentMaxValue / HEIGHT_CHART;
-                    decimal scaledShowedValue = currentMaxValue - (e.Y - yLocation) * currentMaxValue / HEIGHT_CHART;
+                    decimal maxValue = scaleMode == ScaleMode.Absolute ? 100 : currentMaxValue;
+                    decimal scale = maxValue / HEIGHT_CHART;
+                    decimal scaledShowedValue = maxValue - (e.Y - yLocation) * maxValue / HEIGHT_CHART;
                     // scale is kW per pixel. The value counts as hovered only when it lies within
                     // two pixels' worth of the value at the cursor's height. Otherwise -1 hides
                     // the tooltip, because DrawChart draws it only for showValue >= 0. A stored
