@@ -5,9 +5,9 @@ using System.Drawing;
 
 namespace KDR04ProgrammerLib {
     /// <summary>
-    /// Pairs schedule data with the controls that show it. Only scheduleData and the references
-    /// below are meant to persist; the event is excluded from serialization so subscribers are not
-    /// written to file.
+    /// Pairs schedule data with the controls that show it. Only scheduleData is meant to persist;
+    /// the control references and the event are excluded from serialization so controls and
+    /// subscribers are not written to file.
     /// </summary>
     [Serializable]
     public class Schedule {
@@ -18,8 +18,11 @@ namespace KDR04ProgrammerLib {
         /// These control references are filled only by the create methods; before that they are
         /// null.
         /// </summary>
+        [NonSerialized]
         public GradientPanelCustom backPanel;
+        [NonSerialized]
         private TabPage tabPage;
+        [NonSerialized]
         private GraphPanel graphPanel;
 
         public delegate void DaysCheckBoxCheckedChangedHandler();
