@@ -649,7 +649,7 @@ namespace KDR04ProgrammerLib
                 }
                 foreach (RegulationArea ra in this.regulationAreas)
                 {
-                    if (ra.SwitchOffLuxRequestRRI == index)
+                    if (ra.SwitchOffLuxRequestSchedulesRRI == index)
                         return Translations.getTextForIntensityschedule(language);
                     foreach (DimmingSection ds in ra.DimmingSections)
                     {
@@ -1325,6 +1325,8 @@ namespace KDR04ProgrammerLib
         public Settings clone()
         {
             Settings k = new Settings();
+            k.Language = this.language;
+            k.TwoStateCompensations = new List<TwoStateCompensation>(this.twoStateCompensations);
             k.KDR04 = this.kdr04.clone();
             k.IPADDRESS = this.IPADDRESS;
             k.Panters = new List<Panter>();
