@@ -91,7 +91,7 @@ namespace KDR04ProgrammerLib.UserControls
             pantersListDataGridView.Rows[count].Cells[0].Value = panter.Address;
             // This colour and tooltip logic is repeated in updateOneGroupInGroupsListDataGridView,
             // so both copies must change together.
-            if (panter.IsTemporaryDisabledInGroup)
+            if (!panter.IsTemporaryDisabledInGroup)
             {
                 pantersListDataGridView.Rows[count].Cells[0].Style.ForeColor = Color.Black;
                 pantersListDataGridView.Rows[count].Cells[0].ToolTipText = "";
@@ -137,7 +137,7 @@ namespace KDR04ProgrammerLib.UserControls
                 // other stored type throws InvalidCastException.
                 if ((byte)pantersListDataGridView.Rows[i].Cells[0].Value == panter.Address)
                 {
-                    if (panter.IsTemporaryDisabledInGroup)
+                    if (!panter.IsTemporaryDisabledInGroup)
                     {
                         pantersListDataGridView.Rows[i].Cells[0].Style.ForeColor = Color.Black;
                         pantersListDataGridView.Rows[i].Cells[0].ToolTipText = "";

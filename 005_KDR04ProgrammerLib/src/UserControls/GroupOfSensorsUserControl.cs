@@ -120,9 +120,9 @@ namespace KDR04ProgrammerLib.UserControls
             int index = this.sensorsListDataGridView.Rows.Count - 1;
             this.sensorsListDataGridView.Rows[index].Cells[0].Value = sensor.Address;
             // The address cell is red with bus and Modbus details only when
-            // IsTemporaryDisabledInGroup is false. updateOneGroupInGroupsListDataGridView repeats
+            // IsTemporaryDisabledInGroup is true. updateOneGroupInGroupsListDataGridView repeats
             // this rule, and both places must change together.
-            if (sensor.IsTemporaryDisabledInGroup)
+            if (!sensor.IsTemporaryDisabledInGroup)
             {
                 this.sensorsListDataGridView.Rows[index].Cells[0].Style.ForeColor = Color.Black;
                 this.sensorsListDataGridView.Rows[index].Cells[0].ToolTipText = "";
@@ -165,7 +165,7 @@ namespace KDR04ProgrammerLib.UserControls
                 // updated.
                 if (((byte)this.sensorsListDataGridView.Rows[i].Cells[0].Value) == sensor.Address)
                 {
-                    if (sensor.IsTemporaryDisabledInGroup)
+                    if (!sensor.IsTemporaryDisabledInGroup)
                     {
                         this.sensorsListDataGridView.Rows[i].Cells[0].Style.ForeColor = Color.Black;
                         this.sensorsListDataGridView.Rows[i].Cells[0].ToolTipText = "";
