@@ -299,6 +299,8 @@ namespace KDR04ProgrammerLib.UserControls
 				occLevel += group.OccupiedLevelConstantValue;
 				occupiedLevelTooltipText = Translations.getTextForSourceOfControlLevelTooltipPart(language) + Translations.getTextForConstantValue(language);
 			}
+			else
+				occupiedLevelTooltipText = "";
 
 			// A compensation of -100 always shows 0%, whatever level was requested. A zero request
 			// with no compensation also shows 0% rather than being clamped up to the minimum.

@@ -261,6 +261,8 @@ namespace KDR04ProgrammerLib.UserControls
             }
             else if (this.group.PercLevelConstantValue >= 0)
                 percLevelTooltipText = Translations.getTextForSourceOfControlLevelTooltipPart(language) + Translations.getTextForConstantValue(language);
+            else
+                percLevelTooltipText = "";
 
             stateDataLabel.Text = group.getTextForState(language);
             stateDataLabel.ForeColor = group.getColorForState();
