@@ -135,6 +135,7 @@ namespace KDR04ProgrammerLib.UserControls
                     startX = e.X;
                     xOld = this.Location.X;
                     startY = e.Y;
+                    yOld = this.Location.Y;
 
                 }
             }
