@@ -22,7 +22,7 @@ namespace KDR04Monitoring.Forms
         private SSSP sssp;
         private TcpClient tcpClient = new TcpClient();
         private Language language = Constants.defaultLanguage;
-        private StateKDR04 kdr04State = StateKDR04.sPUnknown;
+        private StateKDR04 kdr04State = StateKDR04.None;
         // 0 zelena LED, 1 cervena LED, 2 a viac LED skryta (showKDR04State)
         private byte isConnectedToServer = 2;
         private ConnectionStatus connectionStatus = ConnectionStatus.UnconnectedStopped;

@@ -84,7 +84,7 @@ namespace KDR04Monitoring.Forms
             {
                 // State M accepts the dimming section directly. In any other state config mode
                 // must be activated first, or the write is not accepted.
-                if ((StateKDR04)SSSPcomFunctions.getKDR04State(this.sssp) == StateKDR04.M)
+                if (SSSPcomFunctions.getKDR04State(this.sssp) == StateKDR04.Config)
                 {
                     SSSPcomFunctions.setDimmingSection(this.sssp, dimSecForSending, regAreaForSending.Id);
                 }

@@ -194,7 +194,7 @@ namespace KDR04Monitoring.Forms
                 connectionStatusText = Translations.getTextForStoppedConnection(language);
                 lostConnectionLabel.Text = connectionStatusText;
                 // The state is reset so a stale controller state is not shown while stopped.
-                kdr04State = StateKDR04.sPUnknown;
+                kdr04State = StateKDR04.None;
                 showKDR04State(kdr04State);
                 refreshTimer.Stop();
                 waitIfConnected(2000);
@@ -311,9 +311,9 @@ namespace KDR04Monitoring.Forms
                             errorInCommunication = true;
                         statusLabelText = Translations.getTextForMonitoringIsInactive(language);
                         connectionStatusText = Translations.getTextForLostConnection(language);
-                        connectionStatus = ConnectionStatus.LostConenction;
+                        connectionStatus = ConnectionStatus.LostConnection;
                         statusLabelColor = Color.Red;
-                        kdr04State = StateKDR04.sPUnknown;
+                        kdr04State = StateKDR04.None;
                         possibleToShowData = true;
                         // Backs off for three seconds so a failed probe does not retry on every 10
                         // ms tick.
@@ -440,9 +440,9 @@ namespace KDR04Monitoring.Forms
                 possibleToShowData = true;
                 statusLabelText = Translations.getTextForMonitoringIsInactive(language);
                 connectionStatusText = Translations.getTextForLostConnection(language);
-                connectionStatus = ConnectionStatus.LostConenction;
+                connectionStatus = ConnectionStatus.LostConnection;
                 statusLabelColor = Color.Red;
-                kdr04State = StateKDR04.sPUnknown;
+                kdr04State = StateKDR04.None;
                 // The socket is closed here, so the next cycle takes the reconnect path.
                 closeConnection(tcpClient);
 

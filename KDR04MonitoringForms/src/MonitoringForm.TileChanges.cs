@@ -93,7 +93,7 @@ namespace KDR04Monitoring.Forms
                 connectedToServerLEDLabel.Visible = true;
                 // This checks the kdr04State field, not the state parameter. During a
                 // communication error the LED turns grey because the link status is unknown.
-                if (kdr04State != StateKDR04.communicationError)
+                if (kdr04State != StateKDR04.None)
                 {
                     if (isConnectedToServer == 0)
                         connectedToServerLEDLabel.BackColor = Color.LimeGreen;

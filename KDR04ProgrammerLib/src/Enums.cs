@@ -130,14 +130,8 @@ namespace KDR04ProgrammerLib
 		CONFIG = Config,
 		KDR04_IN_CONFIG_MODE = Config,
 		ACTIVE_CONFIG_MODE = Config,
-		SystemstateRunconfigExiterror = Config,
-		communicationWithAK = Config,
-		working = Config,
-		M = Config,
 		unknown = None,
-		NOT_CONNECTED = None,
-		sPUnknown = None,
-		communicationError = None
+		NOT_CONNECTED = None
 	}
 
 	/// <summary>
@@ -376,10 +370,6 @@ namespace KDR04ProgrammerLib
 		Lux = DimmmingWithFeedback,
 		LUX_REQUEST = DimmmingWithFeedback,
 		STANDARD_DIM_TYPE = DimmmingWithFeedback,
-		/// <summary>
-		/// The sections that a section in mixed mode lists, as DimmingSectionForm fills that list.
-		/// </summary>
-		MOTION_DIMMING_TYPE = DimmmingWithFeedback,
 		DirectNoFeedback = DirectDimming,
 		PercLevel = DirectDimming,
 		PERC_LEVEL = DirectDimming,
@@ -426,7 +416,6 @@ namespace KDR04ProgrammerLib
 		/// Online regulation is stopped.
 		/// </summary>
 		Stopped,
-		LostConenction = LostConnection,
 		UnconnectedStopped = Stopped,
 	}
 
@@ -588,15 +577,12 @@ namespace KDR04ProgrammerLib
             //ine nazvy tych istych typov, podla zoznamu harmonogramov, ktory sa zobrazi
             Lux = LuxRequest,
             LUX_REQUEST = LuxRequest,
-            _01_SCALE = LuxRequest,
-            IdsOnly = LuxRequest,
             PercentageLevel = PercLevel,
             PERCENTAGE_LEVEL = PercLevel,
             LevelTarget = PercLevel,
             Group = PercLevel,
             TWO_STATE_COMPENSATIONS = TwoStateCompensation,
-            COMPENSATION_SCHEDULE = Compensations,
-            TwoState = Compensations
+            COMPENSATION_SCHEDULE = Compensations
         }
     }
 

@@ -178,7 +178,7 @@ namespace KDR04Programmer.Forms
 
 			foreach (DimmingSection actDimSec in regArea.DimmingSections)
 			{
-				if (actDimSec.Type == DimmingType.MOTION_DIMMING_TYPE && actDimSec.Id != dimSec.Id)
+				if (actDimSec.Type == DimmingType.DimmmingWithFeedback && actDimSec.Id != dimSec.Id)
 				{
 					dimmingSectionsCheckBoxComboBoxCustom.CheckBoxItems[actCheckBoxIndex].Enabled = true;
 					dimmingSectionsCheckBoxComboBoxCustom.CheckBoxItems[actCheckBoxIndex].Checked = false;

@@ -99,7 +99,7 @@ namespace KDR04Programmer.Forms
                     string title = Translations.getTextForDimmingSectionName(language) + " " + dimSec.Id.ToString() + " (" + dimSec.Name + ")";
 
                     SchedulesSelectionForm sched = new SchedulesSelectionForm(language, settingsCloned, regArea, dimSec.LuxRequestSchedulesIds,
-                    dimSec.LuxRequestSchedulesRRI, SchedulePreviewType._01_SCALE, title);
+                    dimSec.LuxRequestSchedulesRRI, SchedulePreviewType.LuxRequest, title);
                     if (sched.ShowDialog() == DialogResult.OK)
                     {
                         // The dialog returns its own settings object, so regArea and dimSec must

@@ -1620,7 +1620,7 @@ namespace KDR04Programmer.Forms
             // Both RRI lookups handle the compensation schedule the same way.
             getRRIforPercLevelSource(Translations.getTextForCompensationSchedule(language));
             SchedulesSelectionForm schSelForm = new SchedulesSelectionForm(language, settingsCloned, regArea,
-                group.CompensationsId, group.CompensationSchedulesRRI, SchedulePreviewType.TwoState, groupName);
+                group.CompensationsId, group.CompensationSchedulesRRI, SchedulePreviewType.Compensations, groupName);
             if (schSelForm.ShowDialog() == DialogResult.OK)
             {
                 settingsCloned = schSelForm.Settings;

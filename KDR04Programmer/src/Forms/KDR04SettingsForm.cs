@@ -708,7 +708,7 @@ namespace KDR04Programmer.Forms
                 if (isSendingActivationOfConfigMode)
                     SSSPcomFunctions.activateConfigMode(language, sssp, Constants.defaultTimeInConfigMode);
 
-                if (SSSPcomFunctions.getKDR04State(sssp) == StateKDR04.SystemstateRunconfigExiterror)
+                if (SSSPcomFunctions.getKDR04State(sssp) == StateKDR04.Config)
                 {
                     SSSPcomFunctions.setKMLConfigSettings(sssp, kdr04Cloned);
                     SSSPcomFunctions.setKDR04ConfigSettings(sssp, kdr04Cloned);
@@ -890,7 +890,7 @@ namespace KDR04Programmer.Forms
                 if (isSendingActivationOfConfigMode)
                     SSSPcomFunctions.activateConfigMode(language, sssp, Constants.defaultTimeInConfigMode);
 
-                if (SSSPcomFunctions.getKDR04State(sssp) == StateKDR04.SystemstateRunconfigExiterror)
+                if (SSSPcomFunctions.getKDR04State(sssp) == StateKDR04.Config)
                 {
                     SSSPcomFunctions.removeLightSource(sssp, lightSourceToRemove.Id);
                 }

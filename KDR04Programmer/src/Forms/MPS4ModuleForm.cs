@@ -360,11 +360,11 @@ namespace KDR04Programmer.Forms
 				{
 					SSSPcomFunctions.activateConfigMode(this.language, this.sssp, Constants.defaultTimeInConfigMode);
 				}
-				// The write is sent only while the controller reports communicationWithAK.
+				// The write is sent only while the controller reports config mode.
 				// Otherwise the result carries "NOT ACTIVE CONFIG MODE", which
 				// saveChangesButtonCustom_Click matches by exact text. The two strings must stay
 				// identical.
-				if (SSSPcomFunctions.getKDR04State(this.sssp) == StateKDR04.communicationWithAK)
+				if (SSSPcomFunctions.getKDR04State(this.sssp) == StateKDR04.Config)
 				{
 					SSSPcomFunctions.addOrEditMPS4Module(this.sssp, this.mps4Module);
 				}

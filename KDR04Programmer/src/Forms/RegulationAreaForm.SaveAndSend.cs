@@ -624,7 +624,7 @@ namespace KDR04Programmer.Forms
                 // The call also reserves a schedule RRI when the area has none, and that RRI is
                 // passed to the selection form.
                 byte rri = this.getRRIrequestForSwitchingOff();
-                SchedulesSelectionForm schedulesSelection = new SchedulesSelectionForm(this.language, settingsCloned, this.regArea, regArea.LuxRequestSchedulesIds,regArea.SwitchOffLuxRequestSchedulesRRI, SchedulePreviewType.IdsOnly,name);
+                SchedulesSelectionForm schedulesSelection = new SchedulesSelectionForm(this.language, settingsCloned, this.regArea, regArea.LuxRequestSchedulesIds,regArea.SwitchOffLuxRequestSchedulesRRI, SchedulePreviewType.LuxRequest,name);
 
                 if (schedulesSelection.ShowDialog() == DialogResult.OK)
                 {

@@ -813,7 +813,7 @@ namespace KDR04Programmer.Forms
 
         /// <summary>
         /// Exceptions are stored in e.Result rather than thrown; the caller sees them as
-        /// DialogResult.Ignore with form.exception. Any controller state other than working is
+        /// DialogResult.Ignore with form.exception. Any controller state other than config mode is
         /// reported with the exact text the caller compares against.
         /// </summary>
         private void loadDevicesBackgroung(ProgressForm sender, DoWorkEventArgs e)
@@ -828,7 +828,7 @@ namespace KDR04Programmer.Forms
                     isSendingActivationOfConfigMode = false;
                 }
 
-                if (SSSPcomFunctions.getKDR04State(sssp) == StateKDR04.working)
+                if (SSSPcomFunctions.getKDR04State(sssp) == StateKDR04.Config)
                 {
                     loadDevices(sssp);
                 }
