@@ -10,7 +10,7 @@ namespace KDR04ProgrammerLib
 {
     /// <summary>
     /// Saves and loads settings, monitoring lists and consumption curves with BinaryFormatter.
-    /// Every load goes through typeconvertor, so types from the earlier assembly are mapped and
+    /// Every load goes through LegacyTypeBinder, so types from the earlier assembly are mapped and
     /// only allowed types are created.
     /// </summary>
     public class Serializer
@@ -33,13 +33,13 @@ namespace KDR04ProgrammerLib
             Settings setting;
             Stream stream = File.Open(filename, FileMode.Open);
             BinaryFormatter bFormatter = new BinaryFormatter();
-            typeconvertor _Odata = new typeconvertor();
-            bFormatter.Binder = _Odata;
+            LegacyTypeBinder binder = new LegacyTypeBinder();
+            bFormatter.Binder = binder;
 
             setting = (Settings)bFormatter.Deserialize(stream);
             // The version comes from the binder, so it is set only if the file named the earlier
             // assembly; otherwise it is all zeros.
-            setting.ApplicationVersionFromDeserialization = getVersionOfAssembly(_Odata.originalAssembly);
+            setting.ApplicationVersionFromDeserialization = getVersionOfAssembly(binder.originalAssembly);
 
             stream.Close();
             return setting;
@@ -74,7 +74,7 @@ namespace KDR04ProgrammerLib
             MonitoringSettings settingM;
             Stream stream = File.Open(filename, FileMode.Open);
             BinaryFormatter bFormatter = new BinaryFormatter();
-            bFormatter.Binder = new typeconvertor();
+            bFormatter.Binder = new LegacyTypeBinder();
 
             settingM = (MonitoringSettings)bFormatter.Deserialize(stream);
 
@@ -93,7 +93,7 @@ namespace KDR04ProgrammerLib
             KDR04ListForMonitoring kdr04ListForMon;
             Stream stream = File.Open(filename, FileMode.Open);
             BinaryFormatter bFormatter = new BinaryFormatter();
-            bFormatter.Binder = new typeconvertor();
+            bFormatter.Binder = new LegacyTypeBinder();
 
             kdr04ListForMon = (KDR04ListForMonitoring)bFormatter.Deserialize(stream);
 
@@ -112,7 +112,7 @@ namespace KDR04ProgrammerLib
             LiveChartCurveData consumptionData;
             Stream stream = File.Open(filename, FileMode.Open);
             BinaryFormatter bFormatter = new BinaryFormatter();
-            bFormatter.Binder = new typeconvertor();
+            bFormatter.Binder = new LegacyTypeBinder();
 
             consumptionData = (LiveChartCurveData)bFormatter.Deserialize(stream);
 
@@ -124,7 +124,7 @@ namespace KDR04ProgrammerLib
         /// Maps types saved by the earlier KDR04Programmer assembly onto KDR04ProgrammerLib and
         /// rejects any type outside the allowed list.
         /// </summary>
-        sealed class typeconvertor : SerializationBinder {
+        sealed class LegacyTypeBinder : SerializationBinder {
             public string originalAssembly = "";
             public override Type BindToType(string assemblyName, string typeName) {
                 Type typeToDeserialize = null;
