@@ -320,7 +320,7 @@ namespace KDR04ProgrammerLib
 			}
 			
 			tmp.TwoStateCompensationsData = new List<ScheduleData>();
-			foreach(ScheduleData tourC in this.twoStateCompensationsData) {	tmp.TwoStateCompensationsData.Add(tourC.clone());	}
+			foreach(ScheduleData twoStateComp in this.twoStateCompensationsData) {	tmp.TwoStateCompensationsData.Add(twoStateComp.clone());	}
 
 			tmp.LuxRequestSchedulesData = new List<ScheduleData>();
 			if(this.luxRequestSchedulesData != null)
@@ -697,9 +697,9 @@ namespace KDR04ProgrammerLib
 
         public ScheduleData getTwoStateCompensation(byte id)
         {
-            foreach (ScheduleData tourC in twoStateCompensationsData)
+            foreach (ScheduleData twoStateComp in twoStateCompensationsData)
             {
-                if (tourC.Id == id) return tourC;
+                if (twoStateComp.Id == id) return twoStateComp;
             }
             return null;
         }
@@ -724,9 +724,9 @@ namespace KDR04ProgrammerLib
         /// </summary>
         public Boolean isComepensationDigIn(byte digInIOI)
         {
-        	foreach(ScheduleData tourC in twoStateCompensationsData) 
+        	foreach(ScheduleData twoStateComp in twoStateCompensationsData) 
         	{
-        		if(tourC.DigIOI == digInIOI) return true;
+        		if(twoStateComp.DigIOI == digInIOI) return true;
         	}
         	return false;
         }
@@ -842,9 +842,9 @@ namespace KDR04ProgrammerLib
         /// </summary>
         public void generateCompensationsPreview()
         {
-            foreach (ScheduleData tourComp in twoStateCompensationsData)
+            foreach (ScheduleData twoStateComp in twoStateCompensationsData)
             {
-                TwoStateCompensationSchedule schedule = new TwoStateCompensationSchedule(tourComp.clone());
+                TwoStateCompensationSchedule schedule = new TwoStateCompensationSchedule(twoStateComp.clone());
                 schedule.createTabPageForSchedule(false);
                 schedule.backPanel.Dock = DockStyle.None;
                 schedule.backPanel.Width = 1500;

@@ -337,7 +337,7 @@ namespace KDR04ProgrammerLib
                 return BitConverter.ToUInt16(new byte[] { highByte, lowByte }, 0);
         }
 
-        public static UInt32 getUInt32FromTwoBytes(byte highByte, byte middleByteH, byte middleByteL, byte lowByte)
+        public static UInt32 getUInt32FromFourBytes(byte highByte, byte middleByteH, byte middleByteL, byte lowByte)
         {
             if (BitConverter.IsLittleEndian)
                 return BitConverter.ToUInt32(new byte[] { lowByte, middleByteL, middleByteH, highByte }, 0);
@@ -345,7 +345,7 @@ namespace KDR04ProgrammerLib
                 return BitConverter.ToUInt32(new byte[] { highByte, middleByteH, middleByteL, lowByte }, 0);
         }
 
-        public static UInt32 getUInt32FromTwoBytes(byte highByte, byte middleByte, byte lowByte)
+        public static UInt32 getUInt32FromThreeBytes(byte highByte, byte middleByte, byte lowByte)
         {
             if (BitConverter.IsLittleEndian)
                 return BitConverter.ToUInt32(new byte[] { lowByte, middleByte, highByte, 0 }, 0);
@@ -362,7 +362,7 @@ namespace KDR04ProgrammerLib
         private static UInt32 getUInt32(byte[] data, ref int i)
         {
             i += 4;
-            return getUInt32FromTwoBytes(data[i - 4], data[i - 3], data[i - 2], data[i - 1]);
+            return getUInt32FromFourBytes(data[i - 4], data[i - 3], data[i - 2], data[i - 1]);
         }
 
         private static UInt16 getUShort(byte[] data, ref int i)

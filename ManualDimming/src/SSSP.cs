@@ -404,7 +404,7 @@ namespace ManualDimming
                 return BitConverter.ToUInt16(new byte[] { highByte, lowByte }, 0);
         }
 
-        public static UInt32 getUInt32FromTwoBytes(byte highByte, byte middleByteH, byte middleByteL, byte lowByte)
+        public static UInt32 getUInt32FromFourBytes(byte highByte, byte middleByteH, byte middleByteL, byte lowByte)
         {
             if (BitConverter.IsLittleEndian)
                 return BitConverter.ToUInt32(new byte[] { lowByte, middleByteL, middleByteH, highByte }, 0);
@@ -415,7 +415,7 @@ namespace ManualDimming
         /// <summary>
         /// The high byte of the result is always zero, so the value is at most 16,777,215.
         /// </summary>
-        public static UInt32 getUInt32FromTwoBytes(byte highByte, byte middleByte, byte lowByte)
+        public static UInt32 getUInt32FromThreeBytes(byte highByte, byte middleByte, byte lowByte)
         {
             if (BitConverter.IsLittleEndian)
                 return BitConverter.ToUInt32(new byte[] { lowByte, middleByte, highByte, 0 }, 0);

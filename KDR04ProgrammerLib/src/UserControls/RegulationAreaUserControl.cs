@@ -260,8 +260,8 @@ namespace KDR04ProgrammerLib.UserControls
                     int startIndex = 0;
                     bool start = false;
                     int counter = 0;
-                    DateTime count = DateTime.Now;
-                    decimal komar = 0;
+                    DateTime lastStepTime = DateTime.Now;
+                    decimal roundedRate = 0;
                     for (int i = 0; i < liveChartCurvesData[id].CurveValues.Count; i++)
                     {
                         CurveValue val = liveChartCurvesData[id].CurveValues[i];
@@ -288,8 +288,8 @@ namespace KDR04ProgrammerLib.UserControls
                             // gap of several steps repeats the same rate.
                             while (limit2 <= val.DateTime)
                             {
-                                count = limit2;
-                                komar = Math.Round((decimal)step);
+                                lastStepTime = limit2;
+                                roundedRate = Math.Round((decimal)step);
                                 limit2 = limit2.AddMinutes(min);
                                 perfChart.AddValue((decimal)step, id);
                                 counter++;
@@ -298,9 +298,9 @@ namespace KDR04ProgrammerLib.UserControls
                             startIndex = i;
                         }
                     }
-                    // count and komar only feed this trace line, showing the last step time and
-                    // its rounded rate.
-                    Debug.WriteLine(count.ToLongTimeString() + ":" + count.Millisecond + "-" + komar);
+                    // lastStepTime and roundedRate only feed this trace line, showing the last step
+                    // time and its rounded rate.
+                    Debug.WriteLine(lastStepTime.ToLongTimeString() + ":" + lastStepTime.Millisecond + "-" + roundedRate);
                     // The x offset of the chart follows the time of the last anchor used.
                     liveChartCurvesData[id].IndexOfLastShownValue = startIndex;                    
                     perfChart.calculateXoffsetForLastValue(liveChartCurvesData[id].CurveValues[liveChartCurvesData[id].IndexOfLastShownValue].DateTime);
