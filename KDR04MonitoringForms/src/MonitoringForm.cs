@@ -556,9 +556,7 @@ namespace KDR04Monitoring.Forms
             UserControl oneMUC = new KDR04ProgrammerLib.UserControls.MoveableUserControl();
 
             Screen monitor = Screen.PrimaryScreen;
-            int maxPossibleCountInRow = (monitor.Bounds.Width - offset) / (oneMUC.Width);
-
-            return maxPossibleCountInRow;
+            return (monitor.Bounds.Width - offset) / (oneMUC.Width);
         }
 
         

@@ -40,8 +40,7 @@ namespace KDR04ProgrammerLib
         /// </summary>
         public Line clone()
         {
-            Line line = new Line(this.startPointOfLine, this.endPointOfLine);
-            return line;
+            return new Line(this.startPointOfLine, this.endPointOfLine);
         }
     }
 }

@@ -39,9 +39,7 @@ namespace KDR04ProgrammerLib
         /// </summary>
         public MDI8ModulesSettings clone()
         {
-            MDI8ModulesSettings mdi8ModulesSettings = new MDI8ModulesSettings(this.timeForReconnection, this.maxCountOfTimeouts);
-
-            return mdi8ModulesSettings;
+            return new MDI8ModulesSettings(this.timeForReconnection, this.maxCountOfTimeouts);
         }
 
     }

@@ -129,7 +129,7 @@ namespace KDR04ProgrammerLib
             // Pixels elapsed since the top of the hour, modulo the 20 px grid spacing, plus one.
             // This keeps the vertical lines aligned to wall-clock time. For example, in the 6h
             // view at minute 37: 37 / 1.5 = 24.67, % 20 = 4.67, truncated to 4, plus 1 = 5.
-            gridScrollOffset = (int)(DateTime.Now.Minute / (oneTimeStep/60.0) % 20) + 1;
+            gridScrollOffset = (int)(DateTime.Now.Minute / (oneTimeStep/60.0) % GRID_SPACING) + 1;
             colors[0] = Color.Magenta;
             colors[1] = Color.Blue;
             colors[2] = Color.Orange;
@@ -271,7 +271,7 @@ namespace KDR04ProgrammerLib
             // current minute.
             visibleValues = 0;
             drawValuesArray[index].Clear();
-            gridScrollOffset = (int)(DateTime.Now.Minute / (oneTimeStep / 60.0) % 20) + 1;
+            gridScrollOffset = (int)(DateTime.Now.Minute / (oneTimeStep / 60.0) % GRID_SPACING) + 1;
         }
 
         /// <summary>
@@ -311,7 +311,7 @@ namespace KDR04ProgrammerLib
             // Must follow the minutes update, and the grid offset must follow this step, because
             // each depends on the previous value.
             oneTimeStep = 60 * DisplayedPeriodInMinutes / WIDTH_CHART;
-            gridScrollOffset = (int)(DateTime.Now.Minute / (oneTimeStep / 60.0) % 20) + 1;
+            gridScrollOffset = (int)(DateTime.Now.Minute / (oneTimeStep / 60.0) % GRID_SPACING) + 1;
         }
 
         /// <summary>
@@ -649,7 +649,7 @@ namespace KDR04ProgrammerLib
                         // 150 / max * (max / 5) is 30 in exact arithmetic, one fifth of the plot
                         // height. Float rounding can truncate it to 29, and rounding up to the
                         // next multiple of 10 brings it back to 30.
-                        centimeterId = (int)(150 / (float)currentMaxValue * ((float)currentMaxValue / 5));
+                        centimeterId = (int)(HEIGHT_CHART / (float)currentMaxValue * ((float)currentMaxValue / 5));
                         if (centimeterId % 10 > 0)
                             centimeterId += 10 - centimeterId % 10;
                     }
@@ -663,7 +663,7 @@ namespace KDR04ProgrammerLib
                             g.DrawLine(perfChartStyle.HorizontalGridPen.Pen, xLocation, y, WIDTH_CHART + xLocation, y);
                             // Converts the line's pixel height back to kW. For example, with max
                             // 200 the line at y = 130 is 200 - 120 * 200 / 150 = 40.
-                            double df = (double)maxSize - ((y - yLocation) * (double)maxSize / 150);
+                            double df = (double)maxSize - ((y - yLocation) * (double)maxSize / HEIGHT_CHART);
                             int i = (int)df;
                             // No number is drawn on the top line, because "[kW]" occupies that
                             // spot.
@@ -678,7 +678,7 @@ namespace KDR04ProgrammerLib
                 format.Alignment = StringAlignment.Near;
                 // The left edge is the full width back in time: 240 px * oneTimeStep seconds. In
                 // the 6h view that is 240 * 90 s = 6 h.
-                DateTime time = dateTimeToShow.AddSeconds(-240 * oneTimeStep);
+                DateTime time = dateTimeToShow.AddSeconds(-WIDTH_CHART * oneTimeStep);
 
                 g.DrawString(time.ToString("HH:mm"), Font, new SolidBrush(perfChartStyle.TextColor), xLocation - 2, HEIGHT_CHART + yLocation + 2, format);
 
@@ -1082,7 +1082,7 @@ namespace KDR04ProgrammerLib
             xOffset = (int)Math.Round(offset, 0);
             // An offset larger than the 240 px chart width is discarded and the line is drawn from
             // the right edge.
-            if (xOffset>240)
+            if (xOffset>WIDTH_CHART)
                 xOffset=0;
         }
     }

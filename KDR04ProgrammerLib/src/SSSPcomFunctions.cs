@@ -278,7 +278,7 @@ namespace KDR04ProgrammerLib
             try
             {
                 // Linger on with zero seconds makes Close reset the connection at once.
-                tcpClient.Client.LingerState = new LingerOption(true, (int)0);
+                tcpClient.Client.LingerState = new LingerOption(true, 0);
             }
             catch { }
             try
@@ -323,10 +323,9 @@ namespace KDR04ProgrammerLib
         public static byte[] getBytes(UInt32 intValue)
         {
             // Only the low three bytes are kept, big-endian; 0x00123456 gives 12 34 56.
-            byte[] temp = BitConverter.GetBytes((UInt32)intValue);
+            byte[] temp = BitConverter.GetBytes(intValue);
             if (BitConverter.IsLittleEndian) Array.Reverse(temp);
-            byte[] temp1 = { temp[1], temp[2], temp[3] };
-            return temp1;
+            return new byte[] { temp[1], temp[2], temp[3] };
         }
 
         public static UInt16 getUShortFromTwoBytes(byte highByte, byte lowByte)

@@ -32,9 +32,7 @@ namespace KDR04ProgrammerLib
         /// </summary>
         public static string changeNewLineWithSpace(string text)
         {
-            string newText = text.Replace('\n', ' ');
-
-            return newText;
+            return text.Replace('\n', ' ');
         }
     }
 }

@@ -370,8 +370,7 @@ namespace KDR04Programmer.Forms
 				}
 				else
 				{
-					Exception result = new Exception("NOT ACTIVE CONFIG MODE");
-					e.Result = result;
+					e.Result = new Exception("NOT ACTIVE CONFIG MODE");
 				}
 			}
 			catch (Exception result2)
