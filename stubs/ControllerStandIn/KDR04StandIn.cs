@@ -1,5 +1,5 @@
 // STAND-IN, not project code: a plain stand-in for the KDR04 controller, a device we can't have.
-// It answers the SSSP table at the top of 005's SSSPcomFunctions.cs on TCP (one thread per connection, shared
+// It answers the SSSP table at the top of KDR04ProgrammerLib's SSSPcomFunctions.cs on TCP (one thread per connection, shared
 // state under one lock) and keeps the mode machine; the command table is in KDR04Commands.cs.
 // Its XPort module answers the discovery query (00 00 00 F8) on UDP 30718, so that
 // Xport.XportDetect lists this machine.

@@ -6,7 +6,8 @@ using Xunit;
 
 namespace KDR04.Tests
 {
-    // The rules of 005's own helpers and controls that the schedule, group and settings jobs rest on.
+    // The rules of KDR04ProgrammerLib's own helpers and controls that the schedule, group and
+    // settings forms rely on.
     public class ControlsAndHelpersTests
     {
         [Fact]

@@ -18,8 +18,8 @@ using Xunit;
 namespace KDR04.Tests
 {
     /// <summary>
-    /// The program's main window (004) driven through its own handlers and workers against the
-    /// controller stand-in on loopback, one test per job.
+    /// The program's main window (KDR04Programmer) driven through its own handlers and workers
+    /// against the controller stand-in on loopback.
     /// </summary>
     public class MainFormTests : IDisposable
     {

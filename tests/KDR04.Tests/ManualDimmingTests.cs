@@ -13,8 +13,8 @@ using Xunit;
 namespace KDR04.Tests
 {
     /// <summary>
-    /// The manual dimming window (002) driven through its own handlers against the controller
-    /// stand-in on loopback.
+    /// The manual dimming window (ManualDimming) driven through its own handlers against the
+    /// controller stand-in on loopback.
     /// </summary>
     public class ManualDimmingTests : IDisposable
     {

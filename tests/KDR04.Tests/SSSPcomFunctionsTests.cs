@@ -447,7 +447,7 @@ namespace KDR04.Tests
         #region filled settings
 
         /// <summary>
-        /// The sequence of 004's MainForm.sendAllSettings.
+        /// The sequence of KDR04Programmer's MainForm.sendAllSettings.
         /// </summary>
         internal static void sendAllSettings(SSSP sssp, Settings settings)
         {

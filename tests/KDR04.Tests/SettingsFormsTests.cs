@@ -17,8 +17,9 @@ using Xunit;
 namespace KDR04.Tests
 {
     /// <summary>
-    /// The Programmer's settings dialogs (004) driven through their own handlers against the
-    /// controller stand-in on loopback; what they change is read back from the controller.
+    /// The Programmer's settings dialogs (KDR04Programmer) driven through their own handlers
+    /// against the controller stand-in on loopback; what they change is read back from the
+    /// controller.
     /// </summary>
     public class SettingsFormsTests : IDisposable
     {
