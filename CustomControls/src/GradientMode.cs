@@ -9,9 +9,6 @@ public enum GradientMode
     ForwardDiagonal,
     Angle,
     Centre,
-    Color,
-    //ine pisanie tych istych hodnot
-    Angel = Angle,
-    Center = Centre
+    Color
     }
 }
