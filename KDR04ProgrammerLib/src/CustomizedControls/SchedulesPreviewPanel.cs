@@ -403,13 +403,14 @@ namespace KDR04ProgrammerLib.CustomizedControls
 
         /// <summary>
         /// While the context menu is open this does nothing, keeping the highlight. Outside a
-        /// selectable preview the thumbnail always returns to the unselected color.
+        /// selectable preview the thumbnail always returns to the unselected color. A thumbnail
+        /// just removed under the mouse still gets its leave, and is no longer in the lists.
         /// </summary>
         private void scheduleButtons_MouseLeave(object sender, EventArgs e)
         {
-            if (!disabledLeaveEvent)
+            int number = getIndexOfButton(((Button)sender).Name);
+            if (!disabledLeaveEvent && number >= 0)
             {
-                int number = getIndexOfButton(((Button)sender).Name);
                 Color backColor = this.notSelectedColor;
                 if (isSelectablePreview && isScheduleUsed[number])
                 {
@@ -635,6 +636,7 @@ namespace KDR04ProgrammerLib.CustomizedControls
                 schedulesData.RemoveAt(index);
                 selectUsedDaysInSelection();
                 disableOrEnableSchedulesButtonsUse();
+                if (SelectedSchedulesChanged != null) SelectedSchedulesChanged();
                 this.setLocationsForSchedules();
             }
             else
@@ -659,6 +661,7 @@ namespace KDR04ProgrammerLib.CustomizedControls
                 schedulesData.RemoveAt(index);
                 selectUsedDaysInSelection();
                 disableOrEnableSchedulesButtonsUse();
+                if (SelectedSchedulesChanged != null) SelectedSchedulesChanged();
                 this.setLocationsForSchedules();
             }
             else
@@ -684,6 +687,7 @@ namespace KDR04ProgrammerLib.CustomizedControls
                 schedulesData.RemoveAt(index);
                 selectUsedDaysInSelection();
                 disableOrEnableSchedulesButtonsUse();
+                if (SelectedSchedulesChanged != null) SelectedSchedulesChanged();
                 this.setLocationsForSchedules();
             }
             else
@@ -712,6 +716,7 @@ namespace KDR04ProgrammerLib.CustomizedControls
                 schedulesData.RemoveAt(index);
                 selectUsedDaysInSelection();
                 disableOrEnableSchedulesButtonsUse();
+                if (SelectedSchedulesChanged != null) SelectedSchedulesChanged();
                 this.setLocationsForSchedules();
             }
             else
