@@ -454,6 +454,17 @@ namespace KDR04.Tests
             Group g = field<Group>(group, "group");
             Assert.Equal(new byte[] { 5 }, g.PercLevelSchedulesIds);
             Assert.Equal(new byte[] { field<Settings>(group, "settingsCloned").DigitalInputs[2].DigIOI }, g.MotionModeDigIOI);
+
+            // A two-level compensation selected and then removed in its picker leaves nothing to save.
+            area.TwoStateCompensationsData.Add(new ScheduleData(ScheduleType.TwoStateCompensation, -100, 100, false, 1, "", 0));
+            TwoStateCompSelectionForm picker = show(new TwoStateCompSelectionForm(L, settings, area, new List<byte>(), "Svietidla 1"));
+            SchedulesPreviewPanel preview = field<SchedulesPreviewPanel>(picker, "schPreviewPanel");
+            Button thumbnail = preview.Controls.OfType<Button>().Single();
+            leftClick(thumbnail);
+            Assert.True(field<Button>(picker, "saveChangesButtonCustom").Enabled);
+            typeof(SchedulesPreviewPanel).GetField("buttonForContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(preview, thumbnail);
+            click(preview, "removeSchedule");
+            Assert.False(field<Button>(picker, "saveChangesButtonCustom").Enabled);
         }
     }
 }
