@@ -59,7 +59,7 @@ namespace KDR04.Tests
         [Fact]
         public void MacAddressBoxGivesTheSixBytesTyped()
         {
-            matb mac = new matb();
+            MacAddressMaskedTextBox mac = new MacAddressMaskedTextBox();
             mac.Text = "0a:1B:2c:3d:4e:ff";
 
             Assert.Equal(new byte[] { 0x0A, 0x1B, 0x2C, 0x3D, 0x4E, 0xFF }, mac.getMacAddreesAsByteArray());

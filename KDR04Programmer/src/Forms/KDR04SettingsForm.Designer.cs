@@ -65,7 +65,7 @@ namespace KDR04Programmer.Forms
             this.serverCommTimeoutNumericUpDown = new System.Windows.Forms.NumericUpDown();
             this.serverSyncIntervalLabel = new System.Windows.Forms.Label();
             this.serverSyncIntervalNumericUpDown = new System.Windows.Forms.NumericUpDown();
-            this.LAN2MacAddressMatb1 = new KDR04ProgrammerLib.matb();
+            this.lan2MacAddressMaskedTextBox = new KDR04ProgrammerLib.MacAddressMaskedTextBox();
             this.LAN2MacAddressLabel = new System.Windows.Forms.Label();
             this.idKDR04Label = new System.Windows.Forms.Label();
             this.idKDR04NumericUpDown = new System.Windows.Forms.NumericUpDown();
@@ -429,7 +429,7 @@ namespace KDR04Programmer.Forms
             this.KMLSettingsGroupBoxCustom.Controls.Add(this.serverCommTimeoutNumericUpDown);
             this.KMLSettingsGroupBoxCustom.Controls.Add(this.serverSyncIntervalLabel);
             this.KMLSettingsGroupBoxCustom.Controls.Add(this.serverSyncIntervalNumericUpDown);
-            this.KMLSettingsGroupBoxCustom.Controls.Add(this.LAN2MacAddressMatb1);
+            this.KMLSettingsGroupBoxCustom.Controls.Add(this.lan2MacAddressMaskedTextBox);
             this.KMLSettingsGroupBoxCustom.Controls.Add(this.LAN2MacAddressLabel);
             this.KMLSettingsGroupBoxCustom.Controls.Add(this.idKDR04Label);
             this.KMLSettingsGroupBoxCustom.Controls.Add(this.idKDR04NumericUpDown);
@@ -543,17 +543,17 @@ namespace KDR04Programmer.Forms
             0,
             0});
             // 
-            // LAN2MacAddressMatb1
+            // lan2MacAddressMaskedTextBox
             // 
-            this.LAN2MacAddressMatb1.BackColor = System.Drawing.SystemColors.Window;
-            this.LAN2MacAddressMatb1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.LAN2MacAddressMatb1.Enabled = false;
-            this.LAN2MacAddressMatb1.Font = new System.Drawing.Font("Tahoma", 9.75F);
-            this.LAN2MacAddressMatb1.Location = new System.Drawing.Point(483, 107);
-            this.LAN2MacAddressMatb1.Margin = new System.Windows.Forms.Padding(4);
-            this.LAN2MacAddressMatb1.Name = "LAN2MacAddressMatb1";
-            this.LAN2MacAddressMatb1.Size = new System.Drawing.Size(195, 24);
-            this.LAN2MacAddressMatb1.TabIndex = 87;
+            this.lan2MacAddressMaskedTextBox.BackColor = System.Drawing.SystemColors.Window;
+            this.lan2MacAddressMaskedTextBox.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lan2MacAddressMaskedTextBox.Enabled = false;
+            this.lan2MacAddressMaskedTextBox.Font = new System.Drawing.Font("Tahoma", 9.75F);
+            this.lan2MacAddressMaskedTextBox.Location = new System.Drawing.Point(483, 107);
+            this.lan2MacAddressMaskedTextBox.Margin = new System.Windows.Forms.Padding(4);
+            this.lan2MacAddressMaskedTextBox.Name = "lan2MacAddressMaskedTextBox";
+            this.lan2MacAddressMaskedTextBox.Size = new System.Drawing.Size(195, 24);
+            this.lan2MacAddressMaskedTextBox.TabIndex = 87;
             // 
             // LAN2MacAddressLabel
             // 
@@ -1342,7 +1342,7 @@ namespace KDR04Programmer.Forms
         private System.Windows.Forms.Label idKDR04Label;
         private System.Windows.Forms.NumericUpDown idKDR04NumericUpDown;
         private System.Windows.Forms.Label LAN2MacAddressLabel;
-        private KDR04ProgrammerLib.matb LAN2MacAddressMatb1;
+        private KDR04ProgrammerLib.MacAddressMaskedTextBox lan2MacAddressMaskedTextBox;
         private System.Windows.Forms.Label serverCommTimeoutLabel;
         private System.Windows.Forms.NumericUpDown serverCommTimeoutNumericUpDown;
         private System.Windows.Forms.Label serverSyncIntervalLabel;

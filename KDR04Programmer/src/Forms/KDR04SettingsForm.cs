@@ -239,7 +239,7 @@ namespace KDR04Programmer.Forms
             if (kdr04Cloned.ServerSyncInterval == 0)
             {
                 serverModeCheckBox.Checked = false;
-                LAN2MacAddressMatb1.Enabled = false;
+                lan2MacAddressMaskedTextBox.Enabled = false;
                 serverSyncIntervalNumericUpDown.Enabled = false;
                 serverCommTimeoutNumericUpDown.Enabled = false;
                 serverSyncIntervalNumericUpDown.Value = 30;
@@ -250,7 +250,7 @@ namespace KDR04Programmer.Forms
                 // disables DST. This has to come after enableDSTCheckBox is loaded, and after
                 // settings is assigned, because the handler reads settings.
                 serverModeCheckBox.Checked = true;
-                LAN2MacAddressMatb1.Enabled = true;
+                lan2MacAddressMaskedTextBox.Enabled = true;
                 serverSyncIntervalNumericUpDown.Enabled = true;
                 serverCommTimeoutNumericUpDown.Enabled = true;
                 try
@@ -268,7 +268,7 @@ namespace KDR04Programmer.Forms
 
             try
             {
-                LAN2MacAddressMatb1.Text = kdr04Cloned.getMacAddressForLAN2();
+                lan2MacAddressMaskedTextBox.Text = kdr04Cloned.getMacAddressForLAN2();
             }
             catch (Exception)
             {
@@ -582,7 +582,7 @@ namespace KDR04Programmer.Forms
                 // field is the id at 65535.
                 kdr04Cloned.StartTime = (byte)startTimeNumericUpDown.Value;
                 kdr04Cloned.Id = (ushort)idKDR04NumericUpDown.Value;
-                kdr04Cloned.MacAddressLAN2 = LAN2MacAddressMatb1.getMacAddreesAsByteArray();
+                kdr04Cloned.MacAddressLAN2 = lan2MacAddressMaskedTextBox.getMacAddreesAsByteArray();
                 if (serverModeCheckBox.Checked)
                     kdr04Cloned.ServerSyncInterval = (ushort)serverSyncIntervalNumericUpDown.Value;
                 else
@@ -621,7 +621,7 @@ namespace KDR04Programmer.Forms
                     #region KMLSettings
                     kdr04Cloned.StartTime = (byte)startTimeNumericUpDown.Value;
                     kdr04Cloned.Id = (ushort)idKDR04NumericUpDown.Value;
-                    kdr04Cloned.MacAddressLAN2 = LAN2MacAddressMatb1.getMacAddreesAsByteArray();
+                    kdr04Cloned.MacAddressLAN2 = lan2MacAddressMaskedTextBox.getMacAddreesAsByteArray();
                     if (serverModeCheckBox.Checked)
                         kdr04Cloned.ServerSyncInterval = (ushort)serverSyncIntervalNumericUpDown.Value;
                     else
@@ -742,7 +742,7 @@ namespace KDR04Programmer.Forms
             }
             if (serverModeCheckBox.Checked)
             {
-                LAN2MacAddressMatb1.Enabled = true;
+                lan2MacAddressMaskedTextBox.Enabled = true;
                 serverSyncIntervalNumericUpDown.Enabled = true;
                 serverCommTimeoutNumericUpDown.Enabled = true;
                 // Server mode and DST exclude each other. Turning server mode off re-enables DST
@@ -752,7 +752,7 @@ namespace KDR04Programmer.Forms
             }
             else
             {
-                LAN2MacAddressMatb1.Enabled = false;
+                lan2MacAddressMaskedTextBox.Enabled = false;
                 serverSyncIntervalNumericUpDown.Enabled = false;
                 serverCommTimeoutNumericUpDown.Enabled = false;
                 enableDSTCheckBox.Enabled = true;

@@ -7,9 +7,9 @@ namespace KDR04ProgrammerLib
     /// MaskedTextBox pre zadanie MAC adresy v tvare "xx:xx:xx:xx:xx:xx" (6 dvojic hexa cislic
     /// oddelenych dvojbodkou). Prijima len hexa cislice.
     /// </summary>
-    public class matb : MaskedTextBox
+    public class MacAddressMaskedTextBox : MaskedTextBox
     {
-        public matb() : base()
+        public MacAddressMaskedTextBox() : base()
         {
             //dvojbodka je zadana ako literal, aby nezavisela od oddelovaca casu v kulture
             this.Mask = @"AA\:AA\:AA\:AA\:AA\:AA";
