@@ -621,6 +621,23 @@ namespace KDR04ProgrammerLib.CustomizedControls
         }
 
         /// <summary>
+        /// Takes the schedule at index out of the selection and of the three parallel lists,
+        /// tells the selection's listeners, then repacks the layout.
+        /// </summary>
+        private void removeScheduleAt(int index)
+        {
+            selectedSchedules.Remove(schedulesData[index].Id);
+            this.Controls.Remove(buttons[index]);
+            buttons.RemoveAt(index);
+            this.isScheduleUsed.RemoveAt(index);
+            schedulesData.RemoveAt(index);
+            selectUsedDaysInSelection();
+            disableOrEnableSchedulesButtonsUse();
+            if (SelectedSchedulesChanged != null) SelectedSchedulesChanged();
+            this.setLocationsForSchedules();
+        }
+
+        /// <summary>
         /// Removes only when RRI is 0, from all three parallel lists at the same index, then
         /// repacks the layout. Otherwise the schedule stays and, if showMessage, a box says where
         /// it is used.
@@ -629,15 +646,7 @@ namespace KDR04ProgrammerLib.CustomizedControls
         {
             if (schedulesData[index].RRI == 0)
             {
-                selectedSchedules.Remove(schedulesData[index].Id);
-                this.Controls.Remove(buttons[index]);
-                buttons.RemoveAt(index);
-                this.isScheduleUsed.RemoveAt(index);
-                schedulesData.RemoveAt(index);
-                selectUsedDaysInSelection();
-                disableOrEnableSchedulesButtonsUse();
-                if (SelectedSchedulesChanged != null) SelectedSchedulesChanged();
-                this.setLocationsForSchedules();
+                removeScheduleAt(index);
             }
             else
             {
@@ -654,15 +663,7 @@ namespace KDR04ProgrammerLib.CustomizedControls
         {
             if (schedulesData[index].RRI == 0)
             {
-                selectedSchedules.Remove(schedulesData[index].Id);
-                this.Controls.Remove(buttons[index]);
-                buttons.RemoveAt(index);
-                this.isScheduleUsed.RemoveAt(index);
-                schedulesData.RemoveAt(index);
-                selectUsedDaysInSelection();
-                disableOrEnableSchedulesButtonsUse();
-                if (SelectedSchedulesChanged != null) SelectedSchedulesChanged();
-                this.setLocationsForSchedules();
+                removeScheduleAt(index);
             }
             else
             {
@@ -680,15 +681,7 @@ namespace KDR04ProgrammerLib.CustomizedControls
         {
             if (schedulesData[index].RRI == 0)
             {
-                selectedSchedules.Remove(schedulesData[index].Id);
-                this.Controls.Remove(buttons[index]);
-                buttons.RemoveAt(index);
-                this.isScheduleUsed.RemoveAt(index);
-                schedulesData.RemoveAt(index);
-                selectUsedDaysInSelection();
-                disableOrEnableSchedulesButtonsUse();
-                if (SelectedSchedulesChanged != null) SelectedSchedulesChanged();
-                this.setLocationsForSchedules();
+                removeScheduleAt(index);
             }
             else
             {
@@ -709,15 +702,7 @@ namespace KDR04ProgrammerLib.CustomizedControls
             if (isSelectablePreview || regArea.isPossibleToRemoveCompensation(schedulesData[index].Id, out nameOfGroupsWithUsedComp))
             {
                 if (RemovedSchedule != null) RemovedSchedule(schedulesData[index], schedulePreviewType);
-                selectedSchedules.Remove(schedulesData[index].Id);
-                this.Controls.Remove(buttons[index]);
-                buttons.RemoveAt(index);
-                this.isScheduleUsed.RemoveAt(index);
-                schedulesData.RemoveAt(index);
-                selectUsedDaysInSelection();
-                disableOrEnableSchedulesButtonsUse();
-                if (SelectedSchedulesChanged != null) SelectedSchedulesChanged();
-                this.setLocationsForSchedules();
+                removeScheduleAt(index);
             }
             else
             {
