@@ -82,7 +82,7 @@ namespace KDR04Monitoring.Forms
         {
             try
             {
-                // State M accepts the dimming section directly. In any other state config mode
+                // Config mode accepts the dimming section directly. In any other state config mode
                 // must be activated first, or the write is not accepted.
                 if (SSSPcomFunctions.getKDR04State(this.sssp) == StateKDR04.Config)
                 {
