@@ -307,14 +307,7 @@ namespace KDR04Monitoring.Forms
                         Debug.WriteLine(DateTime.Now.ToLongTimeString() + ":" + DateTime.Now.Millisecond.ToString() +
                                         " - Connection test failed");
                         errorCounter++;
-                        if (errorCounter > 10)
-                            errorInCommunication = true;
-                        statusLabelText = Translations.getTextForMonitoringIsInactive(language);
-                        connectionStatusText = Translations.getTextForLostConnection(language);
-                        connectionStatus = ConnectionStatus.LostConnection;
-                        statusLabelColor = Color.Red;
-                        kdr04State = StateKDR04.None;
-                        possibleToShowData = true;
+                        showLostConnection();
                         // Backs off for three seconds so a failed probe does not retry on every 10
                         // ms tick.
                         Thread.Sleep(3000);
@@ -433,16 +426,7 @@ namespace KDR04Monitoring.Forms
             catch (Exception)
             {
                 // Any failure drops the connection so the next cycle reconnects.
-                // errorInCommunication, which makes the timer stop monitoring, is set only once
-                // errorCounter exceeds 10.
-                if (errorCounter > 10)
-                    errorInCommunication = true;
-                possibleToShowData = true;
-                statusLabelText = Translations.getTextForMonitoringIsInactive(language);
-                connectionStatusText = Translations.getTextForLostConnection(language);
-                connectionStatus = ConnectionStatus.LostConnection;
-                statusLabelColor = Color.Red;
-                kdr04State = StateKDR04.None;
+                showLostConnection();
                 // The socket is closed here, so the next cycle takes the reconnect path.
                 closeConnection(tcpClient);
 
@@ -450,6 +434,22 @@ namespace KDR04Monitoring.Forms
             isCommunicating = false;
         }
 
+
+        /// <summary>
+        /// Marks the cycle as failed for showData. errorInCommunication, which makes the timer
+        /// stop monitoring, is set only once errorCounter exceeds 10.
+        /// </summary>
+        private void showLostConnection()
+        {
+            if (errorCounter > 10)
+                errorInCommunication = true;
+            possibleToShowData = true;
+            statusLabelText = Translations.getTextForMonitoringIsInactive(language);
+            connectionStatusText = Translations.getTextForLostConnection(language);
+            connectionStatus = ConnectionStatus.LostConnection;
+            statusLabelColor = Color.Red;
+            kdr04State = StateKDR04.None;
+        }
 
         /// <summary>
         /// Polls every 10 ms until the worker clears isCommunicating or the timeout passes; it
