@@ -1,37 +1,29 @@
 using System;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 
 namespace KDR04Monitoring.Forms
 {
     /// <summary>
-    /// Sifrovanie mena a hesla pre zoznam monitorovanych KDR04. Prihlasenie porovnava nove
-    /// zasifrovanie s ulozenym, preto rovnaky vstup dava vzdy rovnaky text: kluc aj IV sa
-    /// odvodia zo zdielaneho tajomstva s pevnou solou.
+    /// Odtlacok mena a hesla pre zoznam monitorovanych KDR04. Prihlasenie porovnava novy
+    /// odtlacok s ulozenym, preto rovnaky vstup dava vzdy rovnaky text; heslo sa z neho
+    /// spat ziskat neda, ani so znalostou mena.
     /// </summary>
     public static class Crypto
     {
         private static readonly byte[] salt = Encoding.ASCII.GetBytes("KDR04MonitoringSalt");
 
         /// <summary>
-        /// AES-CBC of the UTF-8 plain text with key and IV derived from sharedSecret
-        /// (Rfc2898DeriveBytes), returned as Base64.
+        /// One-way PBKDF2 (SHA-256) digest of plainText, salted with sharedSecret (the user name)
+        /// and a fixed salt, returned as Base64. Nothing is encrypted, despite the name.
         /// </summary>
         public static string EncryptStringAES(string plainText, string sharedSecret)
         {
-            using (Rfc2898DeriveBytes key = new Rfc2898DeriveBytes(sharedSecret, salt))
-            using (Aes aes = Aes.Create())
+            byte[] userSalt = Encoding.UTF8.GetBytes(sharedSecret).Concat(salt).ToArray();
+            using (Rfc2898DeriveBytes digest = new Rfc2898DeriveBytes(plainText, userSalt, 10000, HashAlgorithmName.SHA256))
             {
-                aes.Mode = CipherMode.CBC;
-                aes.Padding = PaddingMode.PKCS7;
-                aes.Key = key.GetBytes(aes.KeySize / 8);
-                aes.IV = key.GetBytes(aes.BlockSize / 8);
-                using (ICryptoTransform encryptor = aes.CreateEncryptor())
-                {
-                    byte[] plainBytes = Encoding.UTF8.GetBytes(plainText);
-                    byte[] encrypted = encryptor.TransformFinalBlock(plainBytes, 0, plainBytes.Length);
-                    return Convert.ToBase64String(encrypted);
-                }
+                return Convert.ToBase64String(digest.GetBytes(32));
             }
         }
     }

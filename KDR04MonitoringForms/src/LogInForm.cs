@@ -5,8 +5,8 @@ using KDR04ProgrammerLib;
 namespace KDR04Monitoring.Forms
 {
     /// <summary>
-    /// Prihlasenie menom a heslom. Kontrola porovna nove zasifrovanie hesla (kluc z mena) so
-    /// zasifrovanou hodnotou, ktoru formular dostal, rovnako ako prihlasenie v KDR04ForMonitoringForm.
+    /// Prihlasenie menom a heslom. Kontrola porovna novy odtlacok hesla (sol z mena) s
+    /// odtlackom, ktory formular dostal, rovnako ako prihlasenie v KDR04ForMonitoringForm.
     /// </summary>
     public partial class LogInForm : Form
     {

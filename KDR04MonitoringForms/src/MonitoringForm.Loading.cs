@@ -33,7 +33,7 @@ namespace KDR04Monitoring.Forms
         //nastavenia monitoringu a zoznam monitorovanych KDR04
         private MonitoringSettings monitoringSettings = new MonitoringSettings();
         private KDR04ListForMonitoring kdr04ListForMonitoring = new KDR04ListForMonitoring();
-        // Sifrovane meno a heslo pre spravu zoznamu KDR04. Prazdne znamena bez prihlasenia,
+        // Odtlacok mena a hesla pre spravu zoznamu KDR04. Prazdne znamena bez prihlasenia,
         // rovnako ako pri polozke zoznamu bez mena a hesla (KDR04ForMonitoringForm).
         private string usernameAndPasswordManage = "";
 

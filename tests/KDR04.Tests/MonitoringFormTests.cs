@@ -358,6 +358,8 @@ namespace KDR04.Tests
             string enc = Crypto.EncryptStringAES("secret1", "admin");
             Assert.Equal(enc, Crypto.EncryptStringAES("secret1", "admin"));
             Assert.NotEqual(enc, Crypto.EncryptStringAES("secret1", "admim"));
+            // What is stored is a one-way digest: a longer password gives no longer text.
+            Assert.Equal(enc.Length, Crypto.EncryptStringAES(new string('x', 40), "admin").Length);
             KDR04IDData entry = new KDR04IDData("127.0.0.1", 7, "Hala", enc);
 
             // The entry's own login in KDR04ForMonitoringForm, right password.
