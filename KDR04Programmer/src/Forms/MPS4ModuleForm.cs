@@ -292,7 +292,9 @@ namespace KDR04Programmer.Forms
 		{
 			if (Constants.isOfflineMode)
 			{
-				// Offline the module is added to settings without contacting the controller.
+				// Offline the module is added to settings without contacting the controller, at the
+				// address shown now.
+				this.mps4Module.Address = (byte)this.addressNumericUpDown.Value;
 				this.mps4Module.MaxCountOfTimeouts = (byte)this.maxCountOfTimeoutsNumericUpDown.Value;
 				this.mps4Module.TimeForReconnection = (ushort)this.timeForReconnectionNumericUpDown.Value;
 				this.settings.ModulesMPS4.Add(this.mps4Module);
