@@ -543,7 +543,8 @@ namespace KDR04Programmer.Forms {
         /// IsUsed marks made in this form are then rolled back.
         /// </summary>
         private void PantersGroupForm_FormClosing(object sender, FormClosingEventArgs e) {
-            if (DialogResult == DialogResult.Cancel) {
+            // Without a group (one that could not be shown) nothing was marked.
+            if (DialogResult == DialogResult.Cancel && groupOfPanters != null) {
                 if (isAddingNewGroup) {
                     foreach (Panter panter in groupOfPanters.Panters) {
                         panter.IsUsed = false;
