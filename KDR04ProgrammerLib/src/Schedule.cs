@@ -75,8 +75,7 @@ namespace KDR04ProgrammerLib {
         }
 
         /// <summary>
-        /// Same as the tab variant but without a tab page, so tabPage stays as it was and
-        /// disposeAll would fail if it is null.
+        /// Same as the tab variant but without a tab page, so tabPage stays as it was.
         /// </summary>
         public void createPanelForSchedule() {
             initializeBackPanel();
@@ -159,13 +158,14 @@ namespace KDR04ProgrammerLib {
         }
         
         /// <summary>
-        /// Disposes graph, back panel and tab in that order; each must have been created or a null
-        /// reference is thrown.
+        /// Disposes graph, back panel and tab in that order; graph and back panel must have been
+        /// created, the tab only by createTabPageForSchedule.
         /// </summary>
         public void disposeAll() {
             this.GraphPanel.Dispose();
             backPanel.Dispose();
-            tabPage.Dispose();            
+            if (tabPage != null)
+                tabPage.Dispose();            
         }
 
         /// <summary>

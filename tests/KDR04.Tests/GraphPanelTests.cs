@@ -46,6 +46,9 @@ namespace KDR04.Tests
                 Assert.Equal(sd.EventsSch[i].StartTime.TimeOfDay, events[i].StartTime.TimeOfDay);
                 Assert.Equal(sd.EventsSch[i].Intenzity, events[i].Intenzity);
             }
+            // A schedule shown without a tab page is disposed as well.
+            schedule.disposeAll();
+            Assert.True(schedule.GraphPanel.IsDisposed);
         }
 
         [Fact]
