@@ -265,6 +265,16 @@ namespace KDR04.Tests
             Assert.Equal(new byte[] { 7 }, read.Panters.Select(p => p.Address));
             GroupOfPanters gop = Assert.Single(read.GroupsOfPanters);
             Assert.Equal(new object[] { (byte)1, (ushort)600, (byte)7 }, new object[] { gop.Id, gop.TimeForReconnection, gop.Panters.Single().Address });
+
+            // A group that can't be found opens with an error and closes; .NET sets Cancel before
+            // FormClosing, and the modulators stay as they were.
+            PantersGroupForm missing = new PantersGroupForm(L, settings, null, false);
+            forms.Add(missing);
+            missing.DialogResult = DialogResult.Cancel;
+            missing.GetType().GetMethod("PantersGroupForm_FormClosing", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(missing, new object[] { missing, new FormClosingEventArgs(CloseReason.UserClosing, false) });
+            Assert.Single(boxes.Texts);
+            Assert.True(settings.Panters.Single().IsUsed);
         }
 
         [Fact]
@@ -340,6 +350,21 @@ namespace KDR04.Tests
             click(add, "connectButtonCustom_Click");
             click(add, "addMPS04ButtonCustom_Click");
             Assert.Equal(DialogResult.OK, add.DialogResult);
+
+            // Offline the module is added at the address chosen last.
+            Constants.isOfflineMode = true;
+            try
+            {
+                Settings offline = new Settings();
+                MPS4ModuleForm offlineAdd = show(new MPS4ModuleForm(L, true, offline, null));
+                field<NumericUpDown>(offlineAdd, "addressNumericUpDown").Value = 5;
+                click(offlineAdd, "addMPS04ButtonCustom_Click");
+                Assert.Equal((byte)5, offline.ModulesMPS4.Single().Address);
+            }
+            finally
+            {
+                Constants.isOfflineMode = false;
+            }
 
             // Opened again from the settings, as MainForm's "show" does; it reads the module.
             MPS4ModuleForm edit = show(new MPS4ModuleForm(L, false, settings, settings.ModulesMPS4[0]));
